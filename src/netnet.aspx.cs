@@ -3,14 +3,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using System.Collections;
-using LORVETRO.TradingBL;
-using LORVETRO.FrontEnd;
-using LORVETRO.GenericBL;
-using LORVETRO.Constants;
+using FT.TradingBL;
+using FT.GenericBL;
+using FT.Constants;
 using FTWebControl;
 
 
-public partial class NetNetTab : LORVETRO.BasePage
+public partial class NetNetTab : FT.BasePage
 {
     protected string strCSS = string.Empty;
     private string lsProfileId = "";

@@ -7,10 +7,12 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using GenericBL;
+using ZalleVik.GenericBL;
 using ZalleVik.wsDataContract;
 using System.Security.Cryptography;
 
+namespace ZalleVik
+{
 public partial class NetNetTab : PageBase
 {
     #region PageControls
@@ -753,4 +755,5 @@ public partial class NetNetTab : PageBase
     }
 
     #endregion http handler Methods
+}
 }

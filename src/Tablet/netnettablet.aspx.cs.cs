@@ -5,13 +5,13 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Constants;
+using FT.Constants;
 using System.Security.Policy;
 using System.Security.Authentication;
 using FTWebControl;
 
-using GenericBL;
-using TradingBL;
+using FT.GenericBL;
+using FT.TradingBL;
 
 namespace ASP
 {

@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -16,9 +15,9 @@ namespace ASP {
     using System.Web.Services;
     using System.Web.Configuration;
     using System.Data.SqlClient;
-    using Constants;
+    using FT.Constants;
     using FTWebControl;
-    using GenericBL;
+    using FT.GenericBL;
     using System.Data.Sql;
     using System.Data.Common;
     

@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 
+using FT;
 using FT.TradingBL;
 using FT.GenericBL;
 using FT.Constants;
+using TradingBL = FT.TradingBL;
 
 
-namespace FT
-{
     public partial class NetNetTab : FT.BasePage
     {
         #region Authenticate User
@@ -537,4 +537,3 @@ namespace FT
         }
         #endregion
     }
-}

@@ -6,6 +6,7 @@ using System.Data;
 using System.IO;
 using System.Web.UI;
 using FT.GenericBL;
+using FT.Constants;
 
 public partial class NetNetTab : FT.BasePage
 {

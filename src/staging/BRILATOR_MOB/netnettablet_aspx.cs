@@ -14,7 +14,7 @@ using FT.GenericBL;
 using FT.Infra.CommLib;
 using FT.TradingBL;
 using FT.iNetNet;
-using Constants;
+using FT.Constants;
 using System.Collections.ObjectModel;
 using System.Web.UI.WebControls.WebParts;
 

@@ -49,7 +49,7 @@ public partial class NetNetTab : FT.BasePage
                     else
                     {
 
-                        if (FT.iNetNet.CommonMethods.GetSessionId(strUserId, strGroupId, 0) != strKey)
+                        if (FT.TradingBL.CommonMethods.GetSessionId(strUserId, strGroupId, 0) != strKey)
                         {
                             lblMessage.Text = "Key passed is incorrect or blank";
                             return;

@@ -1,5 +1,3 @@
-namespace VRTS
-{
     using System;
     using System.Data;
     using System.Web.UI;
@@ -1659,4 +1657,3 @@ namespace VRTS
             }
         }
     }
-}
