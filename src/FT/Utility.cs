@@ -24,7 +24,7 @@ namespace FT
         /// <summary>True for a tablet browser (iPad, or Android without "Mobile", or "Tablet").</summary>
         public static bool IsTabletDevice()
         {
-            string strAgent = Convert.ToString(HttpContext.Current.Request.UserAgent).ToLowerInvariant();
+            string strAgent = (HttpContext.Current.Request.UserAgent ?? string.Empty).ToLowerInvariant();
             return strAgent.Contains("ipad") || strAgent.Contains("tablet") || (strAgent.Contains("android") && !strAgent.Contains("mobile"));
         }
 

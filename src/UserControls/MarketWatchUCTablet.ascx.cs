@@ -83,6 +83,11 @@ public class usercontrols_marketwatchuctablet_ascx : System.Web.UI.UserControl
         writer.Write("<div id=\"" + ClientID + "\" class=\"mwTablet\" data-ocx=\"" + HttpUtility.HtmlAttributeEncode(strOCXFlag) + "\" data-sor=\"" + HttpUtility.HtmlAttributeEncode(strSORFlag)
             + "\" data-alert=\"" + HttpUtility.HtmlAttributeEncode(strAlertFlag) + "\" data-template=\"" + HttpUtility.HtmlAttributeEncode(strTemplateName)
             + "\" data-ids=\"" + HttpUtility.HtmlAttributeEncode(strIdArr) + "\" data-profile=\"" + HttpUtility.HtmlAttributeEncode(strProfileId) + "\">");
+        if (dtMarketWatch == null)
+        {
+            writer.Write("</div>");
+            return;
+        }
         writer.Write("<table id=\"tblMarketWatch\" class=\"mwGrid\"><thead><tr>");
         string[] arrIds = strIdArr.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
         string[] arrNames = strNamesArr.Split('|');
@@ -92,17 +97,14 @@ public class usercontrols_marketwatchuctablet_ascx : System.Web.UI.UserControl
         for (int i = 0; i < arrIds.Length; i++)
             writer.Write("<th id=\"mwcol" + arrIds[i] + "\"" + Width(arrIds[i]) + ">" + HttpUtility.HtmlEncode(i < arrNames.Length ? arrNames[i] : arrIds[i]) + "</th>");
         writer.Write("</tr></thead><tbody>");
-        if (dtMarketWatch != null)
+        foreach (DataRowView drv in dtMarketWatch.DefaultView)
         {
-            foreach (DataRowView drv in dtMarketWatch.DefaultView)
-            {
-                writer.Write("<tr data-token=\"" + drv["Token"] + "\" data-seg=\"" + drv["MarketSegmentId"] + "\">");
-                if (bAction)
-                    writer.Write("<td><a class=\"mwRemove\" href=\"?Type=Delete&amp;tkn=" + drv["Token"] + "&amp;sId=" + drv["MarketSegmentId"] + "&amp;PId=" + HttpUtility.UrlEncode(strProfileId) + "&amp;PName=" + HttpUtility.UrlEncode(strProfileName) + "\">Remove</a></td>");
-                foreach (string strColId in arrIds)
-                    writer.Write("<td>" + HttpUtility.HtmlEncode(Convert.ToString(drv[strColId])) + "</td>");
-                writer.Write("</tr>");
-            }
+            writer.Write("<tr data-token=\"" + drv["Token"] + "\" data-seg=\"" + drv["MarketSegmentId"] + "\">");
+            if (bAction)
+                writer.Write("<td><a class=\"mwRemove\" href=\"?Type=Delete&amp;tkn=" + drv["Token"] + "&amp;sId=" + drv["MarketSegmentId"] + "&amp;PId=" + HttpUtility.UrlEncode(strProfileId) + "&amp;PName=" + HttpUtility.UrlEncode(strProfileName) + "\">Remove</a></td>");
+            foreach (string strColId in arrIds)
+                writer.Write("<td>" + HttpUtility.HtmlEncode(Convert.ToString(drv[strColId])) + "</td>");
+            writer.Write("</tr>");
         }
         writer.Write("</tbody></table></div>");
     }

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Starts the site with start.sh on loopback, on a web root of its own (links to src/ and its own
+    /// copy of the seeded data), for all tests of the collection; stops it at the end.
+    /// </summary>
+    public class SiteFixture : IDisposable
+    {
+        private readonly Process process;
+        public readonly string Repo;
+        public readonly string WebRoot;
+        public readonly string BaseUrl;
+
+        public SiteFixture()
+        {
+            Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
+            string runDir = Path.Combine(Path.GetTempPath(), "odinweb-tests-" + Guid.NewGuid().ToString("N"));
+            WebRoot = Path.Combine(runDir, "web");
+            Directory.CreateDirectory(WebRoot);
+            foreach (string entry in Directory.GetFileSystemEntries(Path.Combine(Repo, "src")))
+            {
+                string name = Path.GetFileName(entry);
+                if (name != "App_Data")
+                    Process.Start("ln", "-s \"" + entry + "\" \"" + Path.Combine(WebRoot, name) + "\"").WaitForExit();
+            }
+            int port = FreePort(), fcgiPort = FreePort();
+            ProcessStartInfo info = new ProcessStartInfo("setsid", "bash \"" + Path.Combine(Repo, "start.sh") + "\"");
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            info.EnvironmentVariables["SITE_PORT"] = port.ToString();
+            info.EnvironmentVariables["FCGI_PORT"] = fcgiPort.ToString();
+            info.EnvironmentVariables["WEB_ROOT"] = WebRoot;
+            info.EnvironmentVariables["RUN_DIR"] = Path.Combine(runDir, "run");
+            process = Process.Start(info);
+            BaseUrl = "http://127.0.0.1:" + port;
+            DateTime until = DateTime.Now.AddSeconds(90);
+            using (HttpClient probe = new HttpClient())
+            {
+                while (true)
+                {
+                    try
+                    {
+                        if (probe.GetAsync(BaseUrl + "/tablet/Login.aspx").Result.StatusCode == HttpStatusCode.OK)
+                            break;
+                    }
+                    catch (AggregateException) { }
+                    if (DateTime.Now > until)
+                        throw new InvalidOperationException("The site did not start");
+                    Thread.Sleep(500);
+                }
+            }
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>The site's data again as seeded.</summary>
+        public void ResetData()
+        {
+            foreach (string file in Directory.GetFiles(Path.Combine(Repo, "stubs", "OdinManager", "data")))
+                File.Copy(file, Path.Combine(WebRoot, "App_Data", "OdinManager", Path.GetFileName(file)), true);
+        }
+
+        public string DataFile(string table)
+        {
+            return File.ReadAllText(Path.Combine(WebRoot, "App_Data", "OdinManager", table + ".tsv"));
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", "-TERM -" + process.Id).WaitForExit();
+            process.WaitForExit(10000);
+        }
+    }
+
+    [CollectionDefinition("Site")]
+    public class SiteCollection : ICollectionFixture<SiteFixture>
+    {
+    }
+
+    /// <summary>A browser session on the site: cookies, and the fields a postback sends back.</summary>
+    public class Browser
+    {
+        private readonly HttpClient client;
+        private readonly string baseUrl;
+        public HttpResponseMessage Last;
+
+        public Browser(SiteFixture site)
+        {
+            baseUrl = site.BaseUrl;
+            client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
+        }
+
+        public string Get(string path)
+        {
+            Last = client.GetAsync(baseUrl + path).Result;
+            return Last.Content.ReadAsStringAsync().Result;
+        }
+
+        /// <summary>Posts the page's form back with its hidden fields, its selected options and the values given.</summary>
+        public string PostBack(string path, string page, IDictionary<string, string> values)
+        {
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(page, "<input[^>]*type=\"hidden\"[^>]*>"))
+            {
+                Match name = Regex.Match(m.Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Value, "value=\"([^\"]*)\"");
+                if (name.Success)
+                    fields[name.Groups[1].Value] = value.Success ? WebUtility.HtmlDecode(value.Groups[1].Value) : "";
+            }
+            foreach (Match m in Regex.Matches(page, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                Match selected = Regex.Match(m.Groups[2].Value, "<option[^>]*selected=\"selected\"[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"[^>]*selected=\"selected\"");
+                Match first = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
+                if (selected.Success)
+                    fields[m.Groups[1].Value] = WebUtility.HtmlDecode(selected.Groups[1].Value + selected.Groups[2].Value);
+                else if (first.Success)
+                    fields[m.Groups[1].Value] = WebUtility.HtmlDecode(first.Groups[1].Value);
+            }
+            foreach (KeyValuePair<string, string> kvp in values)
+                fields[kvp.Key] = kvp.Value;
+            Last = client.PostAsync(baseUrl + path, new FormUrlEncodedContent(fields)).Result;
+            return Last.Content.ReadAsStringAsync().Result;
+        }
+
+        public string SignIn(string userId, string password)
+        {
+            string login = Get("/tablet/Login.aspx");
+            return PostBack("/tablet/Login.aspx", login, new Dictionary<string, string> { { "txtUserId", userId }, { "txtPassword", password }, { "btnLogin", "Sign in" } });
+        }
+    }
+}
