@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Jobs 2 to 4: the market watch, its profiles, adding and removing scrips.</summary>
+    [Collection("Site")]
+    public class MarketWatchTests
+    {
+        private const string PAGE = "/OdinWebCommon/Tablet/NetNetTablet.aspx";
+        private readonly SiteFixture site;
+
+        public MarketWatchTests(SiteFixture site)
+        {
+            this.site = site;
+            site.ResetData();
+        }
+
+        private static string MarketWatch(string page)
+        {
+            return Regex.Match(page, "<div id=\"MWUC\".*?</table></div>", RegexOptions.Singleline).Value;
+        }
+
+        private Browser SignedIn()
+        {
+            Browser browser = new Browser(site);
+            browser.SignIn("DEMO1", "demo@123");
+            return browser;
+        }
+
+        [Fact]
+        public void FirstProfileShowsItsScripsInItsTemplatesColumns()
+        {
+            string page = SignedIn().Get(PAGE);
+            string mw = MarketWatch(page);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">Nifty Stocks</option>", page);
+            Assert.Contains("<option value=\"2\">Banks</option>", page);
+            Assert.Contains("data-template=\"Default\"", mw);
+            Assert.Contains("<th id=\"mwcol32\">Series</th>", mw);
+            Assert.Contains("<td>ACC</td>", mw);
+            Assert.Contains("<td>RELIANCE</td>", mw);
+            Assert.DoesNotContain("HDFCBANK", mw);
+            Assert.Contains("NIFTY 50 22,150.35", page);
+            Assert.Contains("<a href=\"#divFV\">Funds View</a>", page);
+            // sorted on the template's sort column (Symbol)
+            Assert.True(mw.IndexOf("<td>ACC</td>") < mw.IndexOf("<td>INFY</td>") && mw.IndexOf("<td>INFY</td>") < mw.IndexOf("<td>RELIANCE</td>"));
+        }
+
+        [Fact]
+        public void SwitchingProfileShowsThatProfile()
+        {
+            Browser browser = SignedIn();
+            string page = browser.Get(PAGE);
+            page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "2" } });
+            string mw = MarketWatch(page);
+            Assert.Contains("data-template=\"Compact\"", mw);
+            Assert.Contains("<td>HDFCBANK</td>", mw);
+            Assert.DoesNotContain("<td>ACC</td>", mw);
+            Assert.DoesNotContain("mwcol32", mw);
+
+            page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "UpdateMW" }, { "ddProfileLists", "1" } });
+            Assert.Contains("<td>ACC</td>", MarketWatch(page));
+            page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "UpdateProfile" } });
+            Assert.Contains("<option selected=\"selected\" value=\"1\">Nifty Stocks</option>", page);
+        }
+
+        [Fact]
+        public void AddScripIsSavedAndRefusedWhenThereOrFull()
+        {
+            Browser browser = SignedIn();
+            string page = browser.Get(PAGE + "?Type=ADD&tkn=11536&sId=1");
+            Assert.Contains("alert('PR1')", page);
+            Assert.Contains("<td>TCS</td>", MarketWatch(browser.Get(PAGE)));
+            Assert.Contains("1:22,1:2885,1:1594,1:11536", site.DataFile("Profiles"));
+
+            page = browser.Get(PAGE + "?Type=ADD&tkn=22&sId=1");
+            Assert.Contains("alert('Scrip already added in this profile.')", page);
+
+            browser.Get(PAGE + "?Type=ADD&tkn=3045&sId=1");
+            page = browser.Get(PAGE + "?Type=ADD&tkn=1333&sId=1");
+            Assert.Contains("alert('Maximum scrips allowed in a profile: 5')", page);
+            Assert.DoesNotContain("<td>HDFCBANK</td>", MarketWatch(page));
+        }
+
+        [Fact]
+        public void RemoveScripIsSavedAndRefusedForTheLastOne()
+        {
+            Browser browser = SignedIn();
+            string page = browser.Get(PAGE + "?Type=Delete&tkn=1333&sId=1&PId=2&PName=Banks");
+            Assert.Contains("alert('PR1')", page);
+            Assert.Contains("Banks\tT2\t3:500180", site.DataFile("Profiles"));
+
+            page = browser.Get(PAGE + "?Type=Delete&tkn=500180&sId=3&PId=2&PName=Banks");
+            Assert.Contains("alert('The last scrip of a profile cannot be removed.')", page);
+            Assert.Contains("<td>HDFCBANK</td>", MarketWatch(page));
+        }
+    }
+}
