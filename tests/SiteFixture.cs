@@ -22,7 +22,12 @@ namespace Tests
         public readonly string WebRoot;
         public readonly string BaseUrl;
 
-        public SiteFixture()
+        public SiteFixture() : this(null)
+        {
+        }
+
+        /// <summary>A site whose web.config has the appSettings given changed.</summary>
+        internal SiteFixture(IDictionary<string, string> settings)
         {
             Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
             string runDir = Path.Combine(Path.GetTempPath(), "odinweb-tests-" + Guid.NewGuid().ToString("N"));
@@ -31,8 +36,15 @@ namespace Tests
             foreach (string entry in Directory.GetFileSystemEntries(Path.Combine(Repo, "src")))
             {
                 string name = Path.GetFileName(entry);
-                if (name != "App_Data")
+                if (name != "App_Data" && (settings == null || name != "web.config"))
                     Process.Start("ln", "-s \"" + entry + "\" \"" + Path.Combine(WebRoot, name) + "\"").WaitForExit();
+            }
+            if (settings != null)
+            {
+                string config = File.ReadAllText(Path.Combine(Repo, "src", "web.config"));
+                foreach (KeyValuePair<string, string> kvp in settings)
+                    config = Regex.Replace(config, "key=\"" + Regex.Escape(kvp.Key) + "\" value=\"[^\"]*\"", "key=\"" + kvp.Key + "\" value=\"" + kvp.Value + "\"");
+                File.WriteAllText(Path.Combine(WebRoot, "web.config"), config);
             }
             int port = FreePort(), fcgiPort = FreePort();
             ProcessStartInfo info = new ProcessStartInfo("setsid", "bash \"" + Path.Combine(Repo, "start.sh") + "\"");
@@ -77,6 +89,13 @@ namespace Tests
         {
             foreach (string file in Directory.GetFiles(Path.Combine(Repo, "stubs", "OdinManager", "data")))
                 File.Copy(file, Path.Combine(WebRoot, "App_Data", "OdinManager", Path.GetFileName(file)), true);
+        }
+
+        /// <summary>The mails the site left in its pickup folder.</summary>
+        public string[] Mails()
+        {
+            string folder = Path.Combine(WebRoot, "App_Data", "Mail");
+            return Directory.Exists(folder) ? Array.ConvertAll(Directory.GetFiles(folder), File.ReadAllText) : new string[0];
         }
 
         public string DataFile(string table)

@@ -584,7 +584,7 @@ namespace ASP {
             @__ctrl.GridRowCss = "bc6 h25 ";
             @__ctrl.GridAltRowCss = "bc7 h25 ";
             @__ctrl.GridPagerCss = "fs12 tc3";
-            @__ctrl.EmailReport = true;
+            @__ctrl.EmailReport = false;
             @__ctrl.EmptyDataText = "No records found";
             @__ctrl.EmptyGridCss = "tcR";
             @__ctrl.EnableViewState = false;
@@ -611,7 +611,7 @@ namespace ASP {
             @__ctrl.GridRowCss = "bc6 h25 ";
             @__ctrl.GridAltRowCss = "bc7 h25 ";
             @__ctrl.GridPagerCss = "fs12 tc3";
-            @__ctrl.EmailReport = true;
+            @__ctrl.EmailReport = false;
             @__ctrl.EmptyDataText = "No records found";
             @__ctrl.EmptyGridCss = "tcR";
             @__ctrl.EnableViewState = false;

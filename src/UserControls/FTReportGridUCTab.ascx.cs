@@ -41,7 +41,7 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
     public string ColumnAlignment { get; set; }
     /// <summary>Width of each column, comma separated.</summary>
     public string ColumnSize { get; set; }
-    /// <summary>Shows the e-mail button.</summary>
+    /// <summary>Mails the grid as an Excel attachment; otherwise the grid is the body of the mail.</summary>
     public bool EmailReport { get; set; }
     public string EmptyDataText { get; set; }
     public string EmptyGridCss { get; set; }
@@ -59,7 +59,6 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
     public usercontrols_ftreportgriductab_ascx()
     {
         GridPaging = true;
-        EmailReport = true;
     }
 
     protected override void OnInit(EventArgs e)
@@ -86,7 +85,6 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
     protected override void OnLoad(EventArgs e)
     {
         base.OnLoad(e);
-        imgEmail.Visible = EmailReport;
         ScriptManager objManager = ScriptManager.GetCurrent(Page);
         if (objManager != null)
             objManager.RegisterPostBackControl(imgExport);
@@ -164,7 +162,13 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
         {
             objMail.Subject = EmailSubject;
             objMail.IsBodyHtml = true;
-            objMail.Body = swGrid.ToString();
+            if (EmailReport)
+            {
+                objMail.Body = EmailSubject + " is attached.";
+                objMail.Attachments.Add(Attachment.CreateAttachmentFromString(swGrid.ToString(), EmailSubject + ".xls", System.Text.Encoding.UTF8, "application/vnd.ms-excel"));
+            }
+            else
+                objMail.Body = swGrid.ToString();
             SmtpClient objClient = new SmtpClient();
             objClient.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
             objClient.PickupDirectoryLocation = strPickup;
