@@ -41,6 +41,7 @@ CONF
 
 fastcgi-mono-server4 /applications=/:"$WEB_ROOT" /socket=tcp:127.0.0.1:"$FCGI_PORT" > "$RUN_DIR/fastcgi.log" 2>&1 &
 FCGI_PID=$!
+echo $FCGI_PID > "$RUN_DIR/fastcgi.pid"
 trap 'kill $FCGI_PID 2>/dev/null; nginx -p "$RUN_DIR/nginx" -c "$RUN_DIR/nginx/nginx.conf" -s stop 2>/dev/null || true' EXIT INT TERM
 echo "Site: http://127.0.0.1:$SITE_PORT/tablet/Login.aspx"
 nginx -p "$RUN_DIR/nginx" -c "$RUN_DIR/nginx/nginx.conf" -g 'daemon off;'

@@ -21,6 +21,8 @@ namespace Tests
         public readonly string Repo;
         public readonly string WebRoot;
         public readonly string BaseUrl;
+        private readonly string RunDir;
+        private readonly string TempDir;
 
         public SiteFixture() : this(null)
         {
@@ -31,13 +33,14 @@ namespace Tests
         {
             Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
             string runDir = Path.Combine(Path.GetTempPath(), "odinweb-tests-" + Guid.NewGuid().ToString("N"));
+            TempDir = runDir;
             WebRoot = Path.Combine(runDir, "web");
             Directory.CreateDirectory(WebRoot);
             foreach (string entry in Directory.GetFileSystemEntries(Path.Combine(Repo, "src")))
             {
                 string name = Path.GetFileName(entry);
                 if (name != "App_Data" && (settings == null || name != "web.config"))
-                    Process.Start("ln", "-s \"" + entry + "\" \"" + Path.Combine(WebRoot, name) + "\"").WaitForExit();
+                    Run("ln", "-s \"" + entry + "\" \"" + Path.Combine(WebRoot, name) + "\"");
             }
             if (settings != null)
             {
@@ -47,14 +50,15 @@ namespace Tests
                 File.WriteAllText(Path.Combine(WebRoot, "web.config"), config);
             }
             int port = FreePort(), fcgiPort = FreePort();
-            ProcessStartInfo info = new ProcessStartInfo("setsid", "bash \"" + Path.Combine(Repo, "start.sh") + "\"");
+            RunDir = Path.Combine(runDir, "run");
+            ProcessStartInfo info = new ProcessStartInfo("bash", "\"" + Path.Combine(Repo, "start.sh") + "\"");
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             info.RedirectStandardError = true;
             info.EnvironmentVariables["SITE_PORT"] = port.ToString();
             info.EnvironmentVariables["FCGI_PORT"] = fcgiPort.ToString();
             info.EnvironmentVariables["WEB_ROOT"] = WebRoot;
-            info.EnvironmentVariables["RUN_DIR"] = Path.Combine(runDir, "run");
+            info.EnvironmentVariables["RUN_DIR"] = RunDir;
             process = Process.Start(info);
             BaseUrl = "http://127.0.0.1:" + port;
             DateTime until = DateTime.Now.AddSeconds(90);
@@ -72,6 +76,19 @@ namespace Tests
                         throw new InvalidOperationException("The site did not start");
                     Thread.Sleep(500);
                 }
+            }
+        }
+
+        private static void Run(string file, string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(file, arguments);
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            using (Process run = Process.Start(info))
+            {
+                run.StandardError.ReadToEnd();
+                run.WaitForExit();
             }
         }
 
@@ -105,8 +122,12 @@ namespace Tests
 
         public void Dispose()
         {
-            Process.Start("kill", "-TERM -" + process.Id).WaitForExit();
+            string pidFile = Path.Combine(RunDir, "fastcgi.pid");
+            if (File.Exists(pidFile))
+                Run("kill", File.ReadAllText(pidFile).Trim());
+            Run("nginx", "-p \"" + RunDir + "/nginx\" -c \"" + RunDir + "/nginx/nginx.conf\" -s stop");
             process.WaitForExit(10000);
+            Run("rm", "-rf \"" + TempDir + "\"");
         }
     }
 
