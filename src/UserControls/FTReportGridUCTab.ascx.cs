@@ -74,6 +74,7 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
         imgEmail.Click += delegate (object sender, ImageClickEventArgs args) { if (gvEmailEvent != null) gvEmailEvent(this, EventArgs.Empty); };
         gvReport.ID = "gvReport";
         gvReport.AutoGenerateColumns = true;
+        gvReport.ShowFooter = true;
         gvReport.EnableViewState = false;
         gvReport.RowDataBound += gvReport_RowDataBound;
         gvReport.PageIndexChanging += delegate (object sender, GridViewPageEventArgs args) { if (gvPageEvent != null) gvPageEvent(this, args); };
@@ -147,7 +148,8 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
         Response.AddHeader("Content-Disposition", "attachment;filename=" + strReportName + ".xls");
         Response.Write(swGrid.ToString());
         Response.Flush();
-        Response.End();
+        Response.SuppressContent = true;
+        Context.ApplicationInstance.CompleteRequest();
     }
 
     /// <summary>Mails the rendered grid to the signed-in user, through the mail pickup folder.</summary>

@@ -352,6 +352,8 @@ using TradingBL = FT.TradingBL;
                     FTReportGridUC2.gvRowEvent += new EventHandler<System.Web.UI.WebControls.GridViewRowEventArgs>(FTReportGridUC2_gvRowEvent);
                     FTReportGridUC2.gvExportEvent += new EventHandler<System.Web.UI.ImageClickEventArgs>(FTReportGridUC2_gvExportEvent);
                     FTReportGridUC2.gvEmailEvent += new EventHandler<EventArgs>(FTReportGridUC2_gvEmailEvent);
+                    FTReportGridUC3.gvPageEvent += new EventHandler<System.Web.UI.WebControls.GridViewPageEventArgs>(FTReportGridUC3_gvPageEvent);
+                    FTReportGridUC2.gvPageEvent += new EventHandler<System.Web.UI.WebControls.GridViewPageEventArgs>(FTReportGridUC2_gvPageEvent);
 
                     if (!Page.IsPostBack)
                     {
