@@ -21,6 +21,14 @@ public class usercontrols_indextablet_ascx : System.Web.UI.UserControl
         dtIndexes.DefaultView.RowFilter = "Tablet = '1'";
     }
 
+    /// <summary>A page that did not ask for the tablet indices gets all of them.</summary>
+    protected override void OnPreRender(EventArgs e)
+    {
+        base.OnPreRender(e);
+        if (dtIndexes == null)
+            dtIndexes = OdinTables.Read(new FT.TradingBL.UserInfo().OMConString, "Indexes");
+    }
+
     protected override void Render(HtmlTextWriter writer)
     {
         writer.Write("<div id=\"" + ClientID + "\" class=\"indexBar\">");

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="usercontrols_indextablet_ascx" %>

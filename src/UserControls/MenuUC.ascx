@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="usercontrols_menuuc_ascx" %>

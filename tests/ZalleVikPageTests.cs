@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Jobs 11 and 12: the ZalleVik tablet page, its sign-in rules, layout profiles and preferences.</summary>
+    [Collection("Site")]
+    public class ZalleVikPageTests
+    {
+        private const string PAGE = "/Tablet/NetNetTablet.aspx";
+        private readonly SiteFixture site;
+
+        public ZalleVikPageTests(SiteFixture site)
+        {
+            this.site = site;
+        }
+
+        private static string Hidden(string page, string name)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(page, "<input name=\"" + name + "\" id=\"" + name + "\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value);
+        }
+
+        private Browser SignedIn(string user, string password, out string page)
+        {
+            Browser browser = new Browser(site);
+            browser.SignIn(user, password);
+            page = browser.Get(PAGE);
+            return browser;
+        }
+
+        [Fact]
+        public void WithoutTokenOrOfAnotherTypeTheUserIsSentToSignIn()
+        {
+            Browser browser = new Browser(site);
+            browser.Get(PAGE);
+            Assert.Equal(HttpStatusCode.Redirect, browser.Last.StatusCode);
+            Assert.EndsWith("/tablet/Login.aspx", browser.Last.Headers.Location.ToString());
+
+            string page;
+            browser = SignedIn("ZV2", "zv2@123", out page);
+            Assert.Equal(HttpStatusCode.Redirect, browser.Last.StatusCode);
+            Assert.EndsWith("/tablet/Login.aspx", browser.Last.Headers.Location.ToString());
+        }
+
+        [Fact]
+        public void SignedInUserGetsSettingsControlsAndProfiles()
+        {
+            string page;
+            Browser browser = SignedIn("DEMO1", "demo@123", out page);
+            Assert.Equal(HttpStatusCode.OK, browser.Last.StatusCode);
+            Assert.Equal("http://127.0.0.1/tv/", Hidden(page, "hidURL"));
+            Assert.Equal("NetNet", Hidden(page, "hidAddendum"));
+            Assert.Equal("1", Hidden(page, "hidAlertAllowed"));
+            Assert.Equal("0", Hidden(page, "hidSORAllowed"));
+            Assert.Equal("1", Hidden(page, "hidOCXFlag"));
+            Assert.Equal("21", Hidden(page, "hidMaxScrips"));
+            Assert.Equal("", Hidden(page, "hidIndSymbol20"));
+            Assert.Equal("0", Hidden(page, "chkwhetherCheckExpireIPprocess"));
+            Assert.Contains("<img class='chgLogo' id='imgHdrLogo' src='../images/ZalleVik.gif'>", page);
+            Assert.Contains("<a href=\"#divFV\">Funds View</a>", page);
+            Assert.Contains("NIFTY BANK 47,200.80", page);
+            Assert.Contains("class=\"mwTablet\"", page);
+            Assert.Contains("Your previous session is still active.", page);
+            Assert.Contains("<option value=\"28-Jan-2027\">28-Jan-2027</option>", page);
+            Assert.Contains("<option value=\"CDS\">CDS</option>", page);
+            Assert.Contains("value=\"Restore default\" disabled=\"disabled\"", page);
+            Assert.DoesNotContain("id=\"TablUIMode\"", page);
+            Assert.DoesNotContain("id=\"SPL\"", page);
+            Assert.Contains("<option value=\"11\">Trader Layout</option>", page);
+            Assert.Contains("<option selected=\"selected\" value=\"12\" style=\"background-color:#91d2e2\">Options Layout</option>", page);
+            Assert.Contains("<option value=\"13\" style=\"background-color:#91d2e2\">Compact Layout</option>", page);
+            Assert.Contains("LoadInitialScreen();", page);
+
+            string postBack = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "hidSymbol", "NIFTY" } });
+            Assert.Equal(";;;;;", Hidden(postBack, "hidIndSymbol1"));
+            Assert.Equal(";;;;;", Hidden(postBack, "hidIndSymbol20"));
+        }
+
+        [Fact]
+        public void LastLoginOfAnotherSessionShowsInsteadOfTheIndex()
+        {
+            string page;
+            SignedIn("ZV3", "zv3@123", out page);
+            Assert.Contains("Last login:", page);
+            Assert.DoesNotContain("NIFTY BANK", page);
+            Assert.Contains("id=\"TablUIMode\"", page);
+        }
+
+        [Fact]
+        public void ChosenProfileAndRestoreDefaultLoadPreferences()
+        {
+            string page;
+            Browser browser = SignedIn("DEMO1", "demo@123", out page);
+            string chosen = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "11" } });
+            Assert.Equal("11", Hidden(chosen, "hidProfId"));
+            Assert.Equal("Trader Layout", Hidden(chosen, "hidProfName"));
+            Assert.Equal("31|8|99", Hidden(chosen, "hidColPrefs"));
+            Assert.Contains("<input id=\"ShowBuySell\" type=\"checkbox\" name=\"ShowBuySell\" disabled=\"disabled\" checked=\"checked\" />", chosen);
+
+            string restored = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "ChangeToDefault", "Restore default" } });
+            Assert.Equal("12", Hidden(restored, "hidProfId"));
+            Assert.Equal("31|8|3|6", Hidden(restored, "hidColPrefs"));
+            Assert.Contains("<input id=\"ShowMarketDepth\" type=\"checkbox\" name=\"ShowMarketDepth\" disabled=\"disabled\" checked=\"checked\" />", restored);
+        }
+    }
+}
