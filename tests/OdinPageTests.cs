@@ -34,6 +34,11 @@ namespace Tests
             Assert.Contains("var strLoginMode = \"0\";", page);
             Assert.Contains("sLastLoginTime = 'Dec 09 2026 06:30:05 PM';", page);
             Assert.Contains("sLastLoginIPAddr = '127.0.0.1';", page);
+            Assert.Contains("sAuthMsg = 'Welcome back';", page);
+            Assert.Contains("sClientIPAddr = '127.0.0.1';", page);
+            Assert.Contains("var strBOFlag = 'ON';", page);
+            Assert.Matches("var userDetails = '[A-Za-z0-9%]{40,}';", page);
+            Assert.Matches("var strBOEHDetails = 'UserId=DEMO1&GroupID=HO&Product=NetNet&SessionID=[0-9A-F]{16}';", page);
             Assert.Contains("var iMarketwatchTimerInterval = '5000';", page);
             Assert.Contains("C_S_MARGIN_TXT = \"MARGIN\";", page);
         }

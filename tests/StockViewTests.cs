@@ -65,6 +65,11 @@ namespace Tests
             Assert.Contains(pageTwo, r => r.StartsWith("BSE RELIANCE A|"));
             Assert.DoesNotContain(pageTwo, r => r.StartsWith("NSE ACC EQ|"));
 
+            string symbol = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "txtSymbolSV", "inf" }, { "SVbtnSubmit", "Submit" } });
+            List<string> infy = Shown(Grid(symbol, "FTReportGridUC3_gvReport"));
+            Assert.Equal(1, infy.Count(r => r.Contains("|INE")));
+            Assert.Contains(infy, r => r.StartsWith("INFY|"));
+
             browser.PostBack(PAGE, page, new Dictionary<string, string> { { "SVbtnBack", "Back" } });
             Assert.EndsWith("/LBS/NetNetM.aspx?MenuId=506&Page=General", browser.Last.Headers.Location.ToString());
         }

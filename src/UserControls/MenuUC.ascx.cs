@@ -1,30 +1,34 @@
 using System;
+using System.Data;
 using System.Text;
+using System.Web;
 using System.Web.UI;
+using OdinManager;
 
 /// <summary>
-/// Tab menu of the tablet pages: one tab for each view of the page, the Quote tab when shown.
+/// Tab menu of the tablet pages: the menus of the manager, one tab each; the Quote tab when shown.
 /// </summary>
 public class usercontrols_menuuc_ascx : System.Web.UI.UserControl
 {
-    private static readonly string[,] TABS = { { "Market Watch", "divMW" }, { "Funds View", "divFV" }, { "Order Book", "divOB" }, { "Trade Book", "divTB" }, { "Net Position", "divNP" }, { "Stock View", "divSV" } };
-
     private string strMenu = string.Empty;
 
     public bool DisplayQuote { get; set; }
-    /// <summary>Index of the tab shown as selected.</summary>
+    /// <summary>Index of the tab shown as selected when no menu id is given.</summary>
     public int HighlightedTab { get; set; }
 
-    /// <summary>Builds the tabs; nSelected is the tab shown as selected (-1 keeps HighlightedTab).</summary>
-    public void CreateMenuforTab(int nSelected, bool bVertical)
+    /// <summary>Builds the tabs; the one of nMenuId is selected (-1: the HighlightedTab one).</summary>
+    public void CreateMenuforTab(int nMenuId, bool bVertical)
     {
-        if (nSelected >= 0)
-            HighlightedTab = nSelected;
         StringBuilder sbMenu = new StringBuilder("<ul class=\"" + (bVertical ? "vMenu" : "tabMenu") + "\">");
-        for (int i = 0; i < TABS.GetLength(0); i++)
-            sbMenu.Append("<li" + (i == HighlightedTab ? " class=\"selected\"" : "") + "><a href=\"#" + TABS[i, 1] + "\">" + TABS[i, 0] + "</a></li>");
-        if (DisplayQuote)
-            sbMenu.Append("<li><a href=\"#divQuote\">Quote</a></li>");
+        int nTab = 0;
+        foreach (DataRow dr in OdinTables.Read(new FT.TradingBL.UserInfo().OMConString, "Menus").Rows)
+        {
+            if (dr["Quote"].ToString() == "1" && !DisplayQuote)
+                continue;
+            bool bSelected = nMenuId == -1 ? nTab == HighlightedTab : dr["MenuId"].ToString() == nMenuId.ToString();
+            sbMenu.Append("<li" + (bSelected ? " class=\"selected\"" : "") + "><a href=\"#" + dr["Target"] + "\">" + HttpUtility.HtmlEncode(dr["MenuName"].ToString()) + "</a></li>");
+            nTab++;
+        }
         strMenu = sbMenu.Append("</ul>").ToString();
     }
 
