@@ -22,19 +22,11 @@ namespace Tests
             return Regex.Match(page, "<tr[^>]*>\\s*<td[^>]*>[^<]*</td><td[^>]*>" + Regex.Escape(description) + "</td>.*?</tr>", RegexOptions.Singleline).Value;
         }
 
-        private static Browser SignedIn(SiteFixture site, out string page)
-        {
-            Browser browser = new Browser(site);
-            browser.SignIn("DEMO1", "demo@123");
-            page = browser.Get(PAGE);
-            return browser;
-        }
-
         [Fact]
         public void FundsOfThePeriodicityWithTheRowRules()
         {
             string page;
-            Browser browser = SignedIn(site, out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             Assert.Contains("<option value=\"2\">Weekly</option>", page);
             Assert.Contains(">100,000.00</td>", Row(page, "Deposit"));
             Assert.Contains(">12,000.25</td>", Row(page, "Margin"));
@@ -50,7 +42,7 @@ namespace Tests
         public void ExportAndEmailTheFundsGrid()
         {
             string page;
-            Browser browser = SignedIn(site, out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             string excel = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "FTReportGridUC1$imgExport.x", "4" }, { "FTReportGridUC1$imgExport.y", "4" } });
             Assert.Equal("application/vnd.ms-excel", browser.Last.Content.Headers.ContentType.MediaType);
             Assert.Equal("FundsView.xls", browser.Last.Content.Headers.ContentDisposition.FileName);
@@ -71,7 +63,7 @@ namespace Tests
             using (SiteFixture site711 = new SiteFixture(new Dictionary<string, string> { { "711_ACTIVE_STATUS", "ON" } }))
             {
                 string page;
-                SignedIn(site711, out page);
+                Browser.SignedIn(site711, "DEMO1", "demo@123", PAGE, out page);
                 string adhoc = Row(page, "Adhoc Deposit");
                 Assert.DoesNotContain("display:none", adhoc);
                 Assert.Contains(">5,000.00</td><td style=\"width:15%;text-align:right;\">NA</td><td style=\"width:15%;text-align:right;\">NA</td>", adhoc);

@@ -22,17 +22,11 @@ namespace Tests
             return Regex.Match(page, "<div id=\"MWUC\".*?</table></div>", RegexOptions.Singleline).Value;
         }
 
-        private Browser SignedIn()
-        {
-            Browser browser = new Browser(site);
-            browser.SignIn("DEMO1", "demo@123");
-            return browser;
-        }
-
         [Fact]
         public void FirstProfileShowsItsScripsInItsTemplatesColumns()
         {
-            string page = SignedIn().Get(PAGE);
+            string page;
+            Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             string mw = MarketWatch(page);
             Assert.Contains("<option selected=\"selected\" value=\"1\">Nifty Stocks</option>", page);
             Assert.Contains("<option value=\"2\">Banks</option>", page);
@@ -50,8 +44,8 @@ namespace Tests
         [Fact]
         public void SwitchingProfileShowsThatProfile()
         {
-            Browser browser = SignedIn();
-            string page = browser.Get(PAGE);
+            string page;
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "2" } });
             string mw = MarketWatch(page);
             Assert.Contains("data-template=\"Compact\"", mw);
@@ -68,8 +62,8 @@ namespace Tests
         [Fact]
         public void AddScripIsSavedAndRefusedWhenThereOrFull()
         {
-            Browser browser = SignedIn();
-            string page = browser.Get(PAGE + "?Type=ADD&tkn=11536&sId=1");
+            string page;
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE + "?Type=ADD&tkn=11536&sId=1", out page);
             Assert.Contains("alert('PR1')", page);
             Assert.Contains("<td>TCS</td>", MarketWatch(browser.Get(PAGE)));
             Assert.Contains("1:22,1:2885,1:1594,1:11536", site.DataFile("Profiles"));
@@ -86,8 +80,8 @@ namespace Tests
         [Fact]
         public void RemoveScripIsSavedAndRefusedForTheLastOne()
         {
-            Browser browser = SignedIn();
-            string page = browser.Get(PAGE + "?Type=Delete&tkn=1333&sId=1&PId=2&PName=Banks");
+            string page;
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE + "?Type=Delete&tkn=1333&sId=1&PId=2&PName=Banks", out page);
             Assert.Contains("alert('PR1')", page);
             Assert.Contains("Banks\tT2\t3:500180", site.DataFile("Profiles"));
 

@@ -19,22 +19,14 @@ namespace Tests
 
         private static string Book(string page)
         {
-            return Regex.Match(page, "<table[^>]*id=\"OrderBookUC_gvBook\".*?</table>", RegexOptions.Singleline).Value;
-        }
-
-        private Browser SignedIn(out string page)
-        {
-            Browser browser = new Browser(site);
-            browser.SignIn("DEMO1", "demo@123");
-            page = browser.Get(PAGE);
-            return browser;
+            return Browser.Grid(page, "OrderBookUC_gvBook");
         }
 
         [Fact]
         public void BookListsTheUsersOrdersNarrowedByTheFilters()
         {
             string page;
-            Browser browser = SignedIn(out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             Assert.Contains("<option value=\"8\">BSE</option>", page);
             Assert.Contains("<option value=\"Cancelled\">Cancelled</option>", page);
             Assert.Contains("<option value=\"2\">SL</option>", page);
@@ -68,7 +60,7 @@ namespace Tests
         public void CancelNeedsTheRightSecurityPin()
         {
             string page;
-            Browser browser = SignedIn(out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             Dictionary<string, string> auth = new Dictionary<string, string> { { "hidGatewayOrderNo", "1001" }, { "txtOtp", "" }, { "btnAuth", "Authenticate" } };
             Assert.Contains("Please enter security pin.", browser.PostBack(PAGE, page, auth));
 
@@ -86,7 +78,7 @@ namespace Tests
         public void RegeneratedCipherShowsWhenItWasMade()
         {
             string page;
-            Browser browser = SignedIn(out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "hpGenerateCipher" } });
             Assert.Matches("<span id=\"lblCipherMsg\"[^>]*>Generated on \\d\\d-\\w{3}-\\d{4} at \\d\\d:\\d\\d:\\d\\d</span>", page);
             Assert.Matches("DEMO1\\t[^\\n]*\\t2468\\t\\d{6}\\t", site.DataFile("Users"));

@@ -180,6 +180,21 @@ namespace Tests
             return Last.Content.ReadAsStringAsync().Result;
         }
 
+        /// <summary>A browser signed in as the user, with the page at path opened.</summary>
+        public static Browser SignedIn(SiteFixture site, string userId, string password, string path, out string page)
+        {
+            Browser browser = new Browser(site);
+            browser.SignIn(userId, password);
+            page = browser.Get(path);
+            return browser;
+        }
+
+        /// <summary>The table of a grid control, by its client id.</summary>
+        public static string Grid(string page, string id)
+        {
+            return Regex.Match(page, "<table[^>]*id=\"" + id + "\".*?</table>\\s*</div>", RegexOptions.Singleline).Value;
+        }
+
         public string SignIn(string userId, string password)
         {
             string login = Get("/tablet/Login.aspx");

@@ -17,11 +17,6 @@ namespace Tests
             this.site = site;
         }
 
-        private static string Grid(string page, string id)
-        {
-            return Regex.Match(page, "<table[^>]*id=\"" + id + "\".*?</table>\\s*</div>", RegexOptions.Singleline).Value;
-        }
-
         /// <summary>The texts of the cells shown (not display:none) of each row.</summary>
         private static List<string> Shown(string grid)
         {
@@ -31,42 +26,34 @@ namespace Tests
                 .ToList();
         }
 
-        private Browser SignedIn(out string page)
-        {
-            Browser browser = new Browser(site);
-            browser.SignIn("DEMO1", "demo@123");
-            page = browser.Get(PAGE);
-            return browser;
-        }
-
         [Fact]
         public void CombinedAndExchangeWiseGrids()
         {
             string page;
-            Browser browser = SignedIn(out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             Assert.Contains("<option value=\"1\">Sell-off Today</option>", page);
             Assert.Contains("value=\"&#39;NSE&#39;,&#39;BSE&#39;,&#39;NSEL&#39;,&#39;COMBINED&#39;\"", page);
-            List<string> combined = Shown(Grid(page, "FTReportGridUC3_gvReport"));
+            List<string> combined = Shown(Browser.Grid(page, "FTReportGridUC3_gvReport"));
             Assert.Equal("ScripName|ISIN|LTP|TotalAvail|TotalBlock|TotalFree|MarketValue", combined[0]);
             Assert.Contains("ACC|INE012A01025|2,045.50|15|0|15|30,682.50", combined);
             Assert.Equal(6, combined.Count(r => r.Contains("|INE")));
-            Assert.Contains(">hidExch</th>", Grid(page, "FTReportGridUC3_gvReport"));
+            Assert.Contains(">hidExch</th>", Browser.Grid(page, "FTReportGridUC3_gvReport"));
             Assert.DoesNotContain("hidExch", combined[0]);
 
             page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "btnSV", "Exchange-wise" } });
-            List<string> exchangeWise = Shown(Grid(page, "FTReportGridUC2_gvReport"));
+            List<string> exchangeWise = Shown(Browser.Grid(page, "FTReportGridUC2_gvReport"));
             Assert.Contains("NSE ACC EQ|INE012A01025|2,030.00|2045.50|10|0|10|20,455.00|NA", exchangeWise);
             Assert.Contains("BSE ACC A|INE012A01025|2,030.00|2045.50|5|0|5|10,227.50|NA", exchangeWise);
             Assert.Equal(15, exchangeWise.Count(r => r.Contains("|INE")));
-            Assert.Contains(">2</a>", Grid(page, "FTReportGridUC2_gvReport"));
+            Assert.Contains(">2</a>", Browser.Grid(page, "FTReportGridUC2_gvReport"));
 
             string second = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "FTReportGridUC2$gvReport" }, { "__EVENTARGUMENT", "Page$2" } });
-            List<string> pageTwo = Shown(Grid(second, "FTReportGridUC2_gvReport"));
+            List<string> pageTwo = Shown(Browser.Grid(second, "FTReportGridUC2_gvReport"));
             Assert.Contains(pageTwo, r => r.StartsWith("BSE RELIANCE A|"));
             Assert.DoesNotContain(pageTwo, r => r.StartsWith("NSE ACC EQ|"));
 
             string symbol = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "txtSymbolSV", "inf" }, { "SVbtnSubmit", "Submit" } });
-            List<string> infy = Shown(Grid(symbol, "FTReportGridUC3_gvReport"));
+            List<string> infy = Shown(Browser.Grid(symbol, "FTReportGridUC3_gvReport"));
             Assert.Equal(1, infy.Count(r => r.Contains("|INE")));
             Assert.Contains(infy, r => r.StartsWith("INFY|"));
 
@@ -78,7 +65,7 @@ namespace Tests
         public void ExportAndEmailTheCombinedGrid()
         {
             string page;
-            Browser browser = SignedIn(out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             string excel = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "FTReportGridUC3$imgExport.x", "3" }, { "FTReportGridUC3$imgExport.y", "3" } });
             Assert.Equal("StockView.xls", browser.Last.Content.Headers.ContentDisposition.FileName);
             Assert.Contains("INE012A01025", excel);

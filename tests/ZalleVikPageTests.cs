@@ -22,14 +22,6 @@ namespace Tests
             return WebUtility.HtmlDecode(Regex.Match(page, "<input name=\"" + name + "\" id=\"" + name + "\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value);
         }
 
-        private Browser SignedIn(string user, string password, out string page)
-        {
-            Browser browser = new Browser(site);
-            browser.SignIn(user, password);
-            page = browser.Get(PAGE);
-            return browser;
-        }
-
         [Fact]
         public void WithoutTokenOrOfAnotherTypeTheUserIsSentToSignIn()
         {
@@ -39,7 +31,7 @@ namespace Tests
             Assert.EndsWith("/tablet/Login.aspx", browser.Last.Headers.Location.ToString());
 
             string page;
-            browser = SignedIn("ZV2", "zv2@123", out page);
+            browser = Browser.SignedIn(site, "ZV2", "zv2@123", PAGE, out page);
             Assert.Equal(HttpStatusCode.Redirect, browser.Last.StatusCode);
             Assert.EndsWith("/tablet/Login.aspx", browser.Last.Headers.Location.ToString());
         }
@@ -48,7 +40,7 @@ namespace Tests
         public void SignedInUserGetsSettingsControlsAndProfiles()
         {
             string page;
-            Browser browser = SignedIn("DEMO1", "demo@123", out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             Assert.Equal(HttpStatusCode.OK, browser.Last.StatusCode);
             Assert.Equal("http://127.0.0.1/tv/", Hidden(page, "hidURL"));
             Assert.Equal("NetNet", Hidden(page, "hidAddendum"));
@@ -82,7 +74,7 @@ namespace Tests
         public void LastLoginOfAnotherSessionShowsInsteadOfTheIndex()
         {
             string page;
-            SignedIn("ZV3", "zv3@123", out page);
+            Browser.SignedIn(site, "ZV3", "zv3@123", PAGE, out page);
             Assert.Contains("Last login:", page);
             Assert.DoesNotContain("NIFTY BANK", page);
             Assert.Contains("id=\"TablUIMode\"", page);
@@ -92,7 +84,7 @@ namespace Tests
         public void ChosenProfileAndRestoreDefaultLoadPreferences()
         {
             string page;
-            Browser browser = SignedIn("DEMO1", "demo@123", out page);
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
             string chosen = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "11" } });
             Assert.Equal("11", Hidden(chosen, "hidProfId"));
             Assert.Equal("Trader Layout", Hidden(chosen, "hidProfName"));

@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Net.Mail;
-using System.Web.Hosting;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using FT.GenericBL;
@@ -156,9 +155,7 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
     public void EmailReportGrid(StringWriter swGrid, DataTable dtReport)
     {
         FT.TradingBL.User objUser = FT.SessionManager.GetLoggedinUser;
-        string strPickup = ConfigManager.GetValue("MAIL_PICKUP_FOLDER");
-        if (strPickup.StartsWith("~/") && HostingEnvironment.IsHosted)
-            strPickup = HostingEnvironment.MapPath(strPickup);
+        string strPickup = ConfigManager.GetPath("MAIL_PICKUP_FOLDER");
         Directory.CreateDirectory(strPickup);
         using (MailMessage objMail = new MailMessage(ConfigManager.GetValue("MAIL_FROM"), objUser.Email))
         {

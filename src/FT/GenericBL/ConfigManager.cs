@@ -15,6 +15,15 @@ namespace FT.GenericBL
             return Convert.ToString(ConfigurationManager.AppSettings[strKey]);
         }
 
+        /// <summary>A file or folder setting; "~/" paths are mapped into the web root.</summary>
+        internal static string GetPath(string strKey)
+        {
+            string strPath = GetValue(strKey);
+            if (strPath.StartsWith("~/") && System.Web.Hosting.HostingEnvironment.IsHosted)
+                strPath = System.Web.Hosting.HostingEnvironment.MapPath(strPath);
+            return strPath;
+        }
+
         internal static int GetInt(string strKey)
         {
             return Convert.ToInt32(ConfigurationManager.AppSettings[strKey]);

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Web.Hosting;
 
 namespace FT.GenericBL
 {
@@ -15,9 +14,7 @@ namespace FT.GenericBL
         {
             try
             {
-                string strPath = ConfigManager.GetValue("ERROR_LOG_PATH");
-                if (strPath.StartsWith("~/") && HostingEnvironment.IsHosted)
-                    strPath = HostingEnvironment.MapPath(strPath);
+                string strPath = ConfigManager.GetPath("ERROR_LOG_PATH");
                 string strLine = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " | " + strFileName + " | " + strMethodName + " | " + ex.Message;
                 if (strStackTraceStatus == "ON")
                     strLine += Environment.NewLine + ex.StackTrace;

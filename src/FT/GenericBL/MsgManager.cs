@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Web.Hosting;
 
 namespace FT.GenericBL
 {
@@ -17,10 +16,7 @@ namespace FT.GenericBL
             if (dicMessages == null)
             {
                 Dictionary<string, string> dic = new Dictionary<string, string>();
-                string strPath = ConfigManager.GetValue("MESSAGES_FILE");
-                if (strPath.StartsWith("~/") && HostingEnvironment.IsHosted)
-                    strPath = HostingEnvironment.MapPath(strPath);
-                foreach (string strLine in File.ReadAllLines(strPath))
+                foreach (string strLine in File.ReadAllLines(ConfigManager.GetPath("MESSAGES_FILE")))
                 {
                     int iPos = strLine.IndexOf('=');
                     if (iPos > 0)
@@ -47,10 +43,7 @@ namespace FT.GenericBL
             if (dicNames == null)
             {
                 Dictionary<string, string> dic = new Dictionary<string, string>();
-                string strPath = ConfigManager.GetValue("CULTURE_NAMES_FILE");
-                if (strPath.StartsWith("~/") && HostingEnvironment.IsHosted)
-                    strPath = HostingEnvironment.MapPath(strPath);
-                foreach (string strLine in File.ReadAllLines(strPath))
+                foreach (string strLine in File.ReadAllLines(ConfigManager.GetPath("CULTURE_NAMES_FILE")))
                 {
                     string[] arrParts = strLine.Split('|');
                     if (arrParts.Length == 3)
