@@ -39,6 +39,12 @@ namespace Tests
             Assert.Contains("<a href=\"#divFV\">Funds View</a>", page);
             // sorted on the template's sort column (Symbol)
             Assert.True(mw.IndexOf("<td>ACC</td>") < mw.IndexOf("<td>INFY</td>") && mw.IndexOf("<td>INFY</td>") < mw.IndexOf("<td>RELIANCE</td>"));
+
+            Browser tablet = new Browser(site, "Mozilla/5.0 (iPad; CPU OS 17_0 like Mac OS X)");
+            tablet.SignIn("DEMO1", "demo@123");
+            page = tablet.Get(PAGE);
+            Assert.Contains("var IsTabletRequest = 'True';", page);
+            Assert.Contains("<th id=\"mwcol31\" style=\"width:35%\">Symbol</th>", MarketWatch(page));
         }
 
         [Fact]

@@ -143,10 +143,12 @@ namespace Tests
         private readonly string baseUrl;
         public HttpResponseMessage Last;
 
-        public Browser(SiteFixture site)
+        public Browser(SiteFixture site, string userAgent = null)
         {
             baseUrl = site.BaseUrl;
             client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
+            if (userAgent != null)
+                client.DefaultRequestHeaders.TryAddWithoutValidation("User-Agent", userAgent);
         }
 
         public string Get(string path)
