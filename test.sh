@@ -2,7 +2,7 @@
 # Builds the site and the tests, then runs every test under Mono (each test run starts its own site).
 set -uo pipefail
 cd "$(dirname "$0")"
-dotnet build OdinWeb.csproj -nologo -v q && dotnet build tests/Tests.csproj -nologo -v q || exit 1
+dotnet build OdinWeb.csproj -nologo -v q && dotnet build tests/Tests.csproj -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
 RUNNER="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)"
 mono "$RUNNER" tests/bin/Tests.dll -noshadow | tee /tmp/odinweb-test-output.txt
 status=${PIPESTATUS[0]}
