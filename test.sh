@@ -3,7 +3,7 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build OdinWeb.csproj -nologo -v q && dotnet build tests/Tests.csproj -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
-RUNNER="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)"
+RUNNER="$(find "${NUGET_PACKAGES:-${HOME:-/root}/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)"
 mono "$RUNNER" tests/bin/Tests.dll -noshadow | tee /tmp/odinweb-test-output.txt
 status=${PIPESTATUS[0]}
 line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/odinweb-test-output.txt | tail -1)
