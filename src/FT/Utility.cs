@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Web;
 using FT.GenericBL;
@@ -40,7 +39,7 @@ namespace FT
 
         private static string ManagerConnection
         {
-            get { return ConfigurationManager.ConnectionStrings["OMConString"].ConnectionString; }
+            get { return new FT.TradingBL.UserInfo().OMConString; }
         }
 
         private static DataRow FindUser(DataTable dtUsers, string strUserId, string strGroupId)

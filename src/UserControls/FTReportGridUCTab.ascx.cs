@@ -27,6 +27,8 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
     private readonly GridView gvReport = new GridView();
     private readonly ImageButton imgExport = new ImageButton();
     private readonly ImageButton imgEmail = new ImageButton();
+    private string[] arrAlign = new string[0];
+    private string[] arrSize = new string[0];
 
     #endregion
 
@@ -105,6 +107,8 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
         gvReport.BorderWidth = Unit.Pixel(BorderWidth);
         gvReport.AllowPaging = GridPaging && !ExcelClick;
         gvReport.PageSize = Convert.ToInt32(ConfigurationManager.AppSettings["REPORT_GRID_PAGE_SIZE"]);
+        arrAlign = (ColumnAlignment ?? string.Empty).Split(',');
+        arrSize = (ColumnSize ?? string.Empty).Split(',');
         gvReport.DataSource = dtReport;
         gvReport.DataBind();
     }
@@ -118,8 +122,6 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
 
     private void gvReport_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        string[] arrAlign = (ColumnAlignment ?? string.Empty).Split(',');
-        string[] arrSize = (ColumnSize ?? string.Empty).Split(',');
         if (e.Row.RowType == DataControlRowType.Header || e.Row.RowType == DataControlRowType.DataRow)
         {
             for (int i = 0; i < e.Row.Cells.Count; i++)

@@ -39,6 +39,16 @@ namespace FT.TradingBL
         /// of his own or when bDefaultOnly is set.
         /// </summary>
         public Template(string strConString, string strUserCode, FT.Constants.ReportTypes enReportType, bool bDefaultOnly, bool bForMobile)
+            : this(FindReportTemplate(strConString, strUserCode, enReportType, bDefaultOnly))
+        {
+            if (bForMobile)
+            {
+                AssignedColumns = "5001|76";
+                AssignedColumnNames = "ScripName|ClosePrice";
+            }
+        }
+
+        private static DataRow FindReportTemplate(string strConString, string strUserCode, FT.Constants.ReportTypes enReportType, bool bDefaultOnly)
         {
             DataRow drFound = null;
             foreach (DataRow dr in OdinTables.Read(strConString, "Templates").Rows)
@@ -55,13 +65,7 @@ namespace FT.TradingBL
             }
             if (drFound == null)
                 throw new InvalidOperationException("No " + enReportType + " template for " + strUserCode);
-            Template objLoaded = new Template(drFound);
-            TemplateId = objLoaded.TemplateId;
-            TemplateName = objLoaded.TemplateName;
-            AssignedColumns = bForMobile ? "5001|76" : objLoaded.AssignedColumns;
-            AssignedColumnNames = bForMobile ? "ScripName|ClosePrice" : objLoaded.AssignedColumnNames;
-            SortColumnId = objLoaded.SortColumnId;
-            IsDefault = objLoaded.IsDefault;
+            return drFound;
         }
 
         internal static Template Load(string strConString, string strTemplateId)
