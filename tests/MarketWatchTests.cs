@@ -61,8 +61,38 @@ namespace Tests
 
             page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "UpdateMW" }, { "ddProfileLists", "1" } });
             Assert.Contains("<td>ACC</td>", MarketWatch(page));
-            page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "UpdateProfile" } });
+            // UpdateProfile selects the profile last viewed again, whatever the dropdown posts
+            page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "UpdateProfile" }, { "ddProfileLists", "2" } });
             Assert.Contains("<option selected=\"selected\" value=\"1\">Nifty Stocks</option>", page);
+        }
+
+        [Fact]
+        public void NumericSortColumnSortsAsNumbers()
+        {
+            string page;
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE + "?Type=ADD&tkn=3045&sId=1&PId=2&PName=Banks", out page);
+            string mw = MarketWatch(page);
+            Assert.Contains("<td>612.35</td>", mw);
+            Assert.True(mw.IndexOf("<td>612.35</td>") < mw.IndexOf("<td>1645.20</td>") && mw.IndexOf("<td>1645.20</td>") < mw.IndexOf("<td>1645.60</td>"));
+        }
+
+        [Fact]
+        public void ProfileChosenInTheDropdownAfterALinkHolds()
+        {
+            string page;
+            Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
+            page = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "2" } });
+            string link = PAGE + "?Type=Delete&tkn=500180&sId=3&PId=2&PName=Banks";
+            page = browser.Get(link);
+            // the form posts back to the link's address
+            page = browser.PostBack(link, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "1" } });
+            Assert.Contains("<td>ACC</td>", MarketWatch(page));
+
+            page = browser.Get(PAGE);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">Nifty Stocks</option>", page);
+            Assert.Contains("<td>ACC</td>", MarketWatch(page));
+            browser.Get(PAGE + "?Type=ADD&tkn=1333&sId=1");
+            Assert.Contains("Nifty Stocks\tT1\t1:22,1:2885,1:1594,1:1333", site.DataFile("Profiles"));
         }
 
         [Fact]

@@ -61,6 +61,7 @@ namespace Tests
         {
             string page;
             Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
+            Assert.Contains("<span id=\"lblAuthMsg\" class=\"clear mT2\">Please enter your security pin to continue.</span>", page);
             Dictionary<string, string> auth = new Dictionary<string, string> { { "hidGatewayOrderNo", "1001" }, { "txtOtp", "" }, { "btnAuth", "Authenticate" } };
             Assert.Contains("Please enter security pin.", browser.PostBack(PAGE, page, auth));
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Web;
 using System.Web.UI;
 using FT.TradingBL;
@@ -57,7 +58,10 @@ public class usercontrols_marketwatchuctablet_ascx : System.Web.UI.UserControl
         }
     }
 
-    /// <summary>Shows the rows of a profile, sorted on the template's sort column.</summary>
+    /// <summary>
+    /// Shows the rows of a profile, sorted on the template's sort column, and keeps the profile as the
+    /// user's last viewed one.
+    /// </summary>
     public void InitialiseMarketWatch(string strId, string strName, DataTable dtRows, bool bIsTablet)
     {
         strProfileId = strId;
@@ -65,7 +69,25 @@ public class usercontrols_marketwatchuctablet_ascx : System.Web.UI.UserControl
         dtMarketWatch = dtRows.Copy();
         IsTabletDevice = bIsTablet;
         if (dtMarketWatch.Columns.Contains(nSortColId.ToString()))
-            dtMarketWatch.DefaultView.Sort = "[" + nSortColId + "]";
+            dtMarketWatch.DefaultView.Sort = "[" + SortColumn(nSortColId.ToString()) + "]";
+        if (objUser != null)
+        {
+            objUser.LastViewedMobileProfile()[0] = strId;
+            objUser.LastViewedMobileProfile()[1] = strName;
+        }
+    }
+
+    /// <summary>The column to sort on: a decimal copy of the column when every value is a number, else the column.</summary>
+    private string SortColumn(string strColId)
+    {
+        decimal[] arrValues = new decimal[dtMarketWatch.Rows.Count];
+        for (int i = 0; i < arrValues.Length; i++)
+            if (!decimal.TryParse(Convert.ToString(dtMarketWatch.Rows[i][strColId]), NumberStyles.Number, CultureInfo.InvariantCulture, out arrValues[i]))
+                return strColId;
+        DataColumn dcSort = dtMarketWatch.Columns.Add("Sort" + strColId, typeof(decimal));
+        for (int i = 0; i < arrValues.Length; i++)
+            dtMarketWatch.Rows[i][dcSort] = arrValues[i];
+        return dcSort.ColumnName;
     }
 
     #endregion

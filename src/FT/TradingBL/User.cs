@@ -72,7 +72,7 @@ namespace FT.TradingBL
             }
         }
 
-        /// <summary>Id and name of the profile last opened from a link (PId/PName).</summary>
+        /// <summary>Id and name of the profile last opened from a link (PId/PName) or shown in the market watch.</summary>
         public string[] LastViewedMobileProfile()
         {
             return _lastViewedMobileProfile;

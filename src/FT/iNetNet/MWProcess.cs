@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Web;
 using FT.TradingBL;
 using OdinManager;
 
@@ -20,14 +19,12 @@ namespace FT.iNetNet
 
         /// <summary>
         /// The market watch profiles of the user (ProfileId, ProfileName); the profile last viewed
-        /// on this session comes first.
+        /// (shown in the market watch or opened from a link) comes first.
         /// </summary>
         public static DataTable getMarketWatchProfiles(User objUser, bool bIsTablet)
         {
             DataTable dtProfiles = objUser.ProfileList;
             string strLastId = objUser.LastViewedMobileProfile()[0];
-            if (string.IsNullOrEmpty(strLastId) && HttpContext.Current != null && HttpContext.Current.Session != null)
-                strLastId = Convert.ToString(HttpContext.Current.Session["profileId"]);
             for (int i = 1; i < dtProfiles.Rows.Count; i++)
             {
                 if (dtProfiles.Rows[i]["ProfileId"].ToString() == strLastId)
