@@ -157,8 +157,11 @@ namespace Tests
             return Last.Content.ReadAsStringAsync().Result;
         }
 
-        /// <summary>Posts the page's form back with its hidden fields, its selected options and the values given.</summary>
-        public string PostBack(string path, string page, IDictionary<string, string> values)
+        /// <summary>
+        /// Posts the page's form back with its hidden fields, its selected options and the values given;
+        /// asynchronously (as a control in an UpdatePanel does in a browser) when async is set.
+        /// </summary>
+        public string PostBack(string path, string page, IDictionary<string, string> values, bool async = false)
         {
             Dictionary<string, string> fields = new Dictionary<string, string>();
             foreach (Match m in Regex.Matches(page, "<input[^>]*type=\"hidden\"[^>]*>"))
@@ -178,7 +181,10 @@ namespace Tests
             }
             foreach (KeyValuePair<string, string> kvp in values)
                 fields[kvp.Key] = kvp.Value;
-            Last = client.PostAsync(baseUrl + path, new FormUrlEncodedContent(fields)).Result;
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, baseUrl + path) { Content = new FormUrlEncodedContent(fields) };
+            if (async)
+                request.Headers.TryAddWithoutValidation("X-MicrosoftAjax", "Delta=true");
+            Last = client.SendAsync(request).Result;
             return Last.Content.ReadAsStringAsync().Result;
         }
 

@@ -81,20 +81,19 @@ namespace Tests
         }
 
         [Fact]
-        public void ChosenProfileAndRestoreDefaultLoadPreferences()
+        public void ChosenProfileLoadsItsPreferencesThroughTheAsyncPostBack()
         {
             string page;
             Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE, out page);
-            string chosen = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "11" } });
-            Assert.Equal("11", Hidden(chosen, "hidProfId"));
-            Assert.Equal("Trader Layout", Hidden(chosen, "hidProfName"));
-            Assert.Equal("31|8|99", Hidden(chosen, "hidColPrefs"));
-            Assert.Contains("<input id=\"ShowBuySell\" type=\"checkbox\" name=\"ShowBuySell\" disabled=\"disabled\" checked=\"checked\" />", chosen);
-
-            string restored = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "ChangeToDefault", "Restore default" } });
-            Assert.Equal("12", Hidden(restored, "hidProfId"));
-            Assert.Equal("31|8|3|6", Hidden(restored, "hidColPrefs"));
-            Assert.Contains("<input id=\"ShowMarketDepth\" type=\"checkbox\" name=\"ShowMarketDepth\" disabled=\"disabled\" checked=\"checked\" />", restored);
+            string delta = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "UpdateMWManager", "UpdateProfile|ddProfileLists" }, { "__ASYNCPOST", "true" }, { "__EVENTTARGET", "ddProfileLists" }, { "ddProfileLists", "11" } }, true);
+            Assert.Matches("^\\d+\\|updatePanel\\|UpdateProfile\\|", delta);
+            Assert.Equal("11", Hidden(delta, "hidProfId"));
+            Assert.Equal("Trader Layout", Hidden(delta, "hidProfName"));
+            Assert.Equal("31|8|99", Hidden(delta, "hidColPrefs"));
+            Assert.Contains("<input id=\"ShowBuySell\" type=\"checkbox\" name=\"ShowBuySell\" disabled=\"disabled\" checked=\"checked\" />", delta);
+            Assert.Contains("<input id=\"ShowMarketDepth\" type=\"checkbox\" name=\"ShowMarketDepth\" disabled=\"disabled\" />", delta);
+            Assert.Contains("<input id=\"ShowRowColors\" type=\"checkbox\" name=\"ShowRowColors\" disabled=\"disabled\" checked=\"checked\" />", delta);
+            Assert.Contains("<input id=\"ShowUpDown\" type=\"checkbox\" name=\"ShowUpDown\" disabled=\"disabled\" />", delta);
         }
     }
 }

@@ -21,6 +21,14 @@
             <asp:UpdatePanel ID="UpdateProfile" runat="server" UpdateMode="Conditional">
                 <ContentTemplate>
                     <asp:DropDownList ID="ddProfileLists" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddProfileLists_SelectedIndexChanged" />
+                    <%-- the chosen profile's preferences come back with the panel --%>
+                    <input type="hidden" id="hidProfId" runat="server" />
+                    <input type="hidden" id="hidProfName" runat="server" />
+                    <input type="hidden" id="hidColPrefs" runat="server" />
+                    <asp:CheckBox ID="ShowBuySell" runat="server" Text="Buy/Sell" />
+                    <asp:CheckBox ID="ShowMarketDepth" runat="server" Text="Market depth" />
+                    <asp:CheckBox ID="ShowRowColors" runat="server" Text="Row colours" />
+                    <asp:CheckBox ID="ShowUpDown" runat="server" Text="Up/Down" />
                 </ContentTemplate>
             </asp:UpdatePanel>
             <asp:ImageButton ID="imgSaveProfile1" runat="server" AlternateText="Save profile" />
@@ -85,17 +93,13 @@
                 <asp:CheckBox ID="VwMarketYest" runat="server" Text="Yesterday" />
                 <asp:CheckBox ID="VwCash" runat="server" Text="Cash" />
                 <asp:CheckBox ID="AdvChart" runat="server" Text="Chart" />
-                <asp:CheckBox ID="ShowBuySell" runat="server" Text="Buy/Sell" />
                 <asp:CheckBox ID="DisplayTrailer" runat="server" Text="Trailer" />
                 <asp:CheckBox ID="ShowMoreFields" runat="server" Text="More fields" />
                 <asp:CheckBox ID="ShowBookValue" runat="server" Text="Book value" />
                 <asp:CheckBox ID="SpecialClientChk" runat="server" Text="Special client" />
                 <asp:CheckBox ID="SpecialClientChk0" runat="server" Text="Special client (view)" />
-                <asp:CheckBox ID="ShowMarketDepth" runat="server" Text="Market depth" />
                 <asp:CheckBox ID="ShowOrderType" runat="server" Text="Order type" />
                 <asp:CheckBox ID="ShowPlusMinus" runat="server" Text="Plus/Minus" />
-                <asp:CheckBox ID="ShowRowColors" runat="server" Text="Row colours" />
-                <asp:CheckBox ID="ShowUpDown" runat="server" Text="Up/Down" />
                 <asp:CheckBox ID="ShowTCDC" runat="server" Text="TC/DC" />
                 <asp:CheckBox ID="chkODT" runat="server" Text="Order date" />
                 <asp:CheckBox ID="ShowHelpText" runat="server" Text="Help text" />
@@ -146,13 +150,10 @@
         <input type="hidden" id="hidOCXFlag" runat="server" />
         <input type="hidden" id="hidSORAllowed" runat="server" />
         <input type="hidden" id="hidAlertAllowed" runat="server" />
-        <input type="hidden" id="hidProfId" runat="server" />
-        <input type="hidden" id="hidProfName" runat="server" />
         <input type="hidden" id="ODATE" runat="server" />
         <input type="hidden" id="ADEDATE" runat="server" />
         <input type="hidden" id="hidSLC" runat="server" />
         <input type="hidden" id="hidDrag" runat="server" />
-        <input type="hidden" id="hidColPrefs" runat="server" />
         <input type="hidden" id="hidSymbol" runat="server" />
         <input type="hidden" id="hidInstType" runat="server" />
         <input type="hidden" id="hidLoadCashDepList" runat="server" />
