@@ -128,10 +128,4 @@ public partial class NetNetTab
     protected global::System.Web.UI.WebControls.Label lblODPreOrder;
     protected global::FTWebControl.FTWebLiteral ltrlCOL;
     protected global::System.Web.UI.WebControls.Label lblCOL;
-    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidAddendum;
-    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidURL;
-    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidWindowName;
-    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidOCXFlag;
-    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidSORAllowed;
-    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidAlertAllowed;
 }

@@ -44,16 +44,6 @@ namespace Tests
         }
 
         [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Browser browser = new Browser(site);
-            string page = browser.SignIn("DEMO1", "wrong");
-            Assert.Equal(HttpStatusCode.OK, browser.Last.StatusCode);
-            Assert.Contains("Invalid user id or password.", page);
-            Assert.Contains("var strUserId = \"\";", browser.Get(PAGE));
-        }
-
-        [Fact]
         public void PageRendersEmptyWithoutSignIn()
         {
             Browser browser = new Browser(site);

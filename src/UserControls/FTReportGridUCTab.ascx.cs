@@ -68,17 +68,17 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
         imgExport.ID = "imgExport";
         imgExport.AlternateText = "Export";
         imgExport.ImageUrl = ConfigManager.GetValue("IMAGES_FOLDER") + "excel.gif";
-        imgExport.Click += delegate (object sender, ImageClickEventArgs args) { if (gvExportEvent != null) gvExportEvent(this, args); };
+        imgExport.Click += new ImageClickEventHandler(imgExport_Click);
         imgEmail.ID = "imgEmail";
         imgEmail.AlternateText = "Email";
         imgEmail.ImageUrl = ConfigManager.GetValue("IMAGES_FOLDER") + "email.gif";
-        imgEmail.Click += delegate (object sender, ImageClickEventArgs args) { if (gvEmailEvent != null) gvEmailEvent(this, EventArgs.Empty); };
+        imgEmail.Click += new ImageClickEventHandler(imgEmail_Click);
         gvReport.ID = "gvReport";
         gvReport.AutoGenerateColumns = true;
         gvReport.ShowFooter = true;
         gvReport.EnableViewState = false;
-        gvReport.RowDataBound += gvReport_RowDataBound;
-        gvReport.PageIndexChanging += delegate (object sender, GridViewPageEventArgs args) { if (gvPageEvent != null) gvPageEvent(this, args); };
+        gvReport.RowDataBound += new GridViewRowEventHandler(gvReport_RowDataBound);
+        gvReport.PageIndexChanging += new GridViewPageEventHandler(gvReport_PageIndexChanging);
         Controls.Add(imgExport);
         Controls.Add(imgEmail);
         Controls.Add(gvReport);
@@ -136,9 +136,27 @@ public class usercontrols_ftreportgriductab_ascx : System.Web.UI.UserControl
             gvRowEvent(this, e);
     }
 
+    private void gvReport_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        if (gvPageEvent != null)
+            gvPageEvent(this, e);
+    }
+
     #endregion
 
     #region Export and e-mail
+
+    private void imgExport_Click(object sender, ImageClickEventArgs e)
+    {
+        if (gvExportEvent != null)
+            gvExportEvent(this, e);
+    }
+
+    private void imgEmail_Click(object sender, ImageClickEventArgs e)
+    {
+        if (gvEmailEvent != null)
+            gvEmailEvent(this, EventArgs.Empty);
+    }
 
     /// <summary>Sends the rendered grid as an Excel download named after the report.</summary>
     public void ExportReportGrid(StringWriter swGrid, DataTable dtReport, string strReportName)

@@ -39,17 +39,19 @@ public class usercontrols_netpositiontabletuc_ascx : System.Web.UI.UserControl
     /// <summary>Right-aligns the figures and colours the MTM by its sign.</summary>
     public void RegisterGridEvents()
     {
-        gvNetPosition.RowDataBound += delegate (object sender, GridViewRowEventArgs e)
-        {
-            if (e.Row.RowType != DataControlRowType.DataRow)
-                return;
-            for (int i = Array.IndexOf(COLUMNS, "BuyQty"); i < COLUMNS.Length; i++)
-                e.Row.Cells[i].Style.Add("text-align", "right");
-            int nMtmIdx = Array.IndexOf(COLUMNS, "MTM");
-            double dMtm = Convert.ToDouble(e.Row.Cells[nMtmIdx].Text);
-            e.Row.Cells[nMtmIdx].Text = CommonMethods.FormatNumber(dMtm, 2);
-            e.Row.Cells[nMtmIdx].CssClass = dMtm < 0 ? "tcR" : "tcG";
-        };
+        gvNetPosition.RowDataBound += new GridViewRowEventHandler(gvNetPosition_RowDataBound);
+    }
+
+    private void gvNetPosition_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        for (int i = Array.IndexOf(COLUMNS, "BuyQty"); i < COLUMNS.Length; i++)
+            e.Row.Cells[i].Style.Add("text-align", "right");
+        int nMtmIdx = Array.IndexOf(COLUMNS, "MTM");
+        double dMtm = Convert.ToDouble(e.Row.Cells[nMtmIdx].Text);
+        e.Row.Cells[nMtmIdx].Text = CommonMethods.FormatNumber(dMtm, 2);
+        e.Row.Cells[nMtmIdx].CssClass = dMtm < 0 ? "tcR" : "tcG";
     }
 
     /// <summary>Takes the product type last chosen on this session.</summary>

@@ -13,15 +13,17 @@ public class usercontrols_tradebooktabletuc_ascx : BookUserControl
     /// <summary>Formats the price column of the trade rows.</summary>
     public void RegisterEvents()
     {
-        gvBook.RowDataBound += delegate (object sender, GridViewRowEventArgs e)
+        gvBook.RowDataBound += new GridViewRowEventHandler(gvBook_RowDataBound);
+    }
+
+    private void gvBook_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            if (e.Row.RowType == DataControlRowType.DataRow)
-            {
-                int nPriceIdx = Array.IndexOf(COLUMNS, "Price");
-                e.Row.Cells[nPriceIdx].Text = FT.TradingBL.CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[nPriceIdx].Text), 2);
-                e.Row.Cells[nPriceIdx].Style.Add("text-align", "right");
-            }
-        };
+            int nPriceIdx = Array.IndexOf(COLUMNS, "Price");
+            e.Row.Cells[nPriceIdx].Text = FT.TradingBL.CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[nPriceIdx].Text), 2);
+            e.Row.Cells[nPriceIdx].Style.Add("text-align", "right");
+        }
     }
 
     public void BindTradeBook()

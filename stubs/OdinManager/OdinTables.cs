@@ -12,64 +12,64 @@ namespace OdinManager
 {
     public static class OdinTables
     {
-        private static readonly object syncRoot = new object();
+        private static readonly object _objSyncRoot = new object();
 
         /// <summary>The folder a connection string or queue path points at.</summary>
-        public static string ResolveFolder(string connection)
+        public static string ResolveFolder(string strConnection)
         {
-            string folder = connection ?? string.Empty;
-            foreach (string part in folder.Split(';'))
+            string strFolder = strConnection ?? string.Empty;
+            foreach (string strPart in strFolder.Split(';'))
             {
-                int eq = part.IndexOf('=');
-                if (eq > 0 && part.Substring(0, eq).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    folder = part.Substring(eq + 1).Trim();
+                int iPos = strPart.IndexOf('=');
+                if (iPos > 0 && strPart.Substring(0, iPos).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
+                    strFolder = strPart.Substring(iPos + 1).Trim();
             }
-            if (folder.StartsWith("~/") && HostingEnvironment.IsHosted)
-                folder = HostingEnvironment.MapPath(folder);
-            return folder;
+            if (strFolder.StartsWith("~/") && HostingEnvironment.IsHosted)
+                strFolder = HostingEnvironment.MapPath(strFolder);
+            return strFolder;
         }
 
         /// <summary>Reads a whole table; every column holds text.</summary>
-        public static DataTable Read(string connection, string table)
+        public static DataTable Read(string strConnection, string strTable)
         {
-            lock (syncRoot)
+            lock (_objSyncRoot)
             {
-                string[] lines = File.ReadAllLines(Path.Combine(ResolveFolder(connection), table + ".tsv"), Encoding.UTF8);
-                DataTable dt = new DataTable(table);
-                foreach (string col in lines[0].Split('\t'))
-                    dt.Columns.Add(col, typeof(string));
-                for (int i = 1; i < lines.Length; i++)
+                string[] arrLines = File.ReadAllLines(Path.Combine(ResolveFolder(strConnection), strTable + ".tsv"), Encoding.UTF8);
+                DataTable dtTable = new DataTable(strTable);
+                foreach (string strCol in arrLines[0].Split('\t'))
+                    dtTable.Columns.Add(strCol, typeof(string));
+                for (int i = 1; i < arrLines.Length; i++)
                 {
-                    if (lines[i].Length == 0)
+                    if (arrLines[i].Length == 0)
                         continue;
-                    string[] values = lines[i].Split('\t');
-                    DataRow dr = dt.NewRow();
-                    for (int c = 0; c < dt.Columns.Count && c < values.Length; c++)
-                        dr[c] = values[c];
-                    dt.Rows.Add(dr);
+                    string[] arrValues = arrLines[i].Split('\t');
+                    DataRow dr = dtTable.NewRow();
+                    for (int c = 0; c < dtTable.Columns.Count && c < arrValues.Length; c++)
+                        dr[c] = arrValues[c];
+                    dtTable.Rows.Add(dr);
                 }
-                return dt;
+                return dtTable;
             }
         }
 
         /// <summary>Replaces a table with the rows given.</summary>
-        public static void Write(string connection, DataTable dt)
+        public static void Write(string strConnection, DataTable dtTable)
         {
-            lock (syncRoot)
+            lock (_objSyncRoot)
             {
-                StringBuilder sb = new StringBuilder();
-                for (int c = 0; c < dt.Columns.Count; c++)
-                    sb.Append(c == 0 ? "" : "\t").Append(dt.Columns[c].ColumnName);
-                sb.Append('\n');
-                foreach (DataRow dr in dt.Rows)
+                StringBuilder sbTable = new StringBuilder();
+                for (int c = 0; c < dtTable.Columns.Count; c++)
+                    sbTable.Append(c == 0 ? "" : "\t").Append(dtTable.Columns[c].ColumnName);
+                sbTable.Append('\n');
+                foreach (DataRow dr in dtTable.Rows)
                 {
                     if (dr.RowState == DataRowState.Deleted)
                         continue;
-                    for (int c = 0; c < dt.Columns.Count; c++)
-                        sb.Append(c == 0 ? "" : "\t").Append(Convert.ToString(dr[c]).Replace('\t', ' ').Replace('\n', ' '));
-                    sb.Append('\n');
+                    for (int c = 0; c < dtTable.Columns.Count; c++)
+                        sbTable.Append(c == 0 ? "" : "\t").Append(Convert.ToString(dr[c]).Replace('\t', ' ').Replace('\n', ' '));
+                    sbTable.Append('\n');
                 }
-                File.WriteAllText(Path.Combine(ResolveFolder(connection), dt.TableName + ".tsv"), sb.ToString(), Encoding.UTF8);
+                File.WriteAllText(Path.Combine(ResolveFolder(strConnection), dtTable.TableName + ".tsv"), sbTable.ToString(), Encoding.UTF8);
             }
         }
     }
@@ -77,17 +77,17 @@ namespace OdinManager
     /// <summary>The order controller's queue: a cancellation request is carried out on the Orders table.</summary>
     public static class OrderController
     {
-        public static bool CancelOrder(string queuePath, string userId, string gatewayOrderNo)
+        public static bool CancelOrder(string strQueuePath, string strUserId, string strGatewayOrderNo)
         {
-            DataTable orders = OdinTables.Read(queuePath, "Orders");
-            foreach (DataRow dr in orders.Rows)
+            DataTable dtOrders = OdinTables.Read(strQueuePath, "Orders");
+            foreach (DataRow dr in dtOrders.Rows)
             {
-                if (dr["GatewayOrderNo"].ToString() == gatewayOrderNo && dr["UserId"].ToString() == userId
+                if (dr["GatewayOrderNo"].ToString() == strGatewayOrderNo && dr["UserId"].ToString() == strUserId
                     && (dr["Status"].ToString() == "Open" || dr["Status"].ToString() == "Pending"))
                 {
                     dr["Status"] = "Cancelled";
                     dr["PendingQty"] = "0";
-                    OdinTables.Write(queuePath, orders);
+                    OdinTables.Write(strQueuePath, dtOrders);
                     return true;
                 }
             }
@@ -98,11 +98,11 @@ namespace OdinManager
     /// <summary>The RMS query server: a request is answered once the user's figures are in the manager.</summary>
     public static class RmsQueryServer
     {
-        public static bool Request(string queuePath, string userId, string groupId, int requestType)
+        public static bool Request(string strQueuePath, string strUserId, string strGroupId, int nRequestType)
         {
-            DataTable users = OdinTables.Read(queuePath, "Users");
-            foreach (DataRow dr in users.Rows)
-                if (dr["UserId"].ToString() == userId && dr["GroupId"].ToString() == groupId)
+            DataTable dtUsers = OdinTables.Read(strQueuePath, "Users");
+            foreach (DataRow dr in dtUsers.Rows)
+                if (dr["UserId"].ToString() == strUserId && dr["GroupId"].ToString() == strGroupId)
                     return true;
             return false;
         }

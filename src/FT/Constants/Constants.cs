@@ -65,14 +65,12 @@ namespace FT.Constants
     /// <summary>Report templates kept in the profile database.</summary>
     public enum ReportTypes
     {
-        NetPosition = 1,
         StockView = 2
     }
 
     /// <summary>Requests to the RMS query server.</summary>
     public enum RMSQSRequests
     {
-        FundsView = 7,
         StockView = 8
     }
 }

@@ -13,7 +13,6 @@ namespace FT.TradingBL
     {
         #region Properties
 
-        public string TemplateId { get; private set; }
         public string TemplateName { get; private set; }
         /// <summary>Column ids, pipe separated.</summary>
         public string AssignedColumns { get; private set; }
@@ -26,7 +25,6 @@ namespace FT.TradingBL
 
         private Template(DataRow dr)
         {
-            TemplateId = dr["TemplateId"].ToString();
             TemplateName = dr["TemplateName"].ToString();
             AssignedColumns = dr["AssignedColumns"].ToString();
             AssignedColumnNames = dr["AssignedColumnNames"].ToString();
@@ -41,11 +39,6 @@ namespace FT.TradingBL
         public Template(string strConString, string strUserCode, FT.Constants.ReportTypes enReportType, bool bDefaultOnly, bool bForMobile)
             : this(FindReportTemplate(strConString, strUserCode, enReportType, bDefaultOnly))
         {
-            if (bForMobile)
-            {
-                AssignedColumns = "5001|76";
-                AssignedColumnNames = "ScripName|ClosePrice";
-            }
         }
 
         private static DataRow FindReportTemplate(string strConString, string strUserCode, FT.Constants.ReportTypes enReportType, bool bDefaultOnly)
