@@ -543,7 +543,7 @@ public partial class NetNetTab : FT.BasePage
                         }
                             HyperLink hypCol = new HyperLink();
                             hypCol.Text = strLink;
-                            hypCol.NavigateUrl = "~/LBS/StockViewDetailsM.aspx?Exch=" + nMarketSeg + "&Sym=" + strSymbol + "&ISIN=" + strISIN + "&Sel="+ cmbSellStock.SelectedIndex ;
+                            hypCol.NavigateUrl = "~/LBS/StockViewDetailsM.aspx?Exch=" + nMarketSeg + "&Sym=" + HttpUtility.UrlEncode(HttpUtility.HtmlDecode(strSymbol)) + "&ISIN=" + strISIN + "&Sel="+ cmbSellStock.SelectedIndex ;
                         if (grdRow.Cells[i].ID == "5001")//if cell ID is Symbol
                         {
 

@@ -87,7 +87,10 @@ namespace FT
                 if (drUser == null)
                     return "1|" + MsgManager.GetMsgCodeValue("AU2");
                 DateTime dtNow = DateTime.Now;
-                drUser["CipherCode"] = new Random().Next(100000, 999999).ToString();
+                byte[] arrRandom = new byte[4];
+                using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+                    rng.GetBytes(arrRandom);
+                drUser["CipherCode"] = (100000 + BitConverter.ToUInt32(arrRandom, 0) % 900000).ToString();
                 drUser["CipherGeneratedOn"] = dtNow.ToString("yyyy-MM-dd HH:mm:ss");
                 OdinTables.Write(ManagerConnection, dtUsers);
                 return "0|" + dtNow.ToString("dd-MMM-yyyy") + "|" + dtNow.ToString("HH:mm:ss");

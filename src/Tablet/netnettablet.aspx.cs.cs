@@ -20,7 +20,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode]
         private void __BuildControlTree(tablet_netnettablet_aspx page)
         {
-            page.EnableViewStateMac = false;
+            page.EnableViewStateMac = true;
             page.ContentType = "text/html";
             InitializeCulture();
 

@@ -208,7 +208,7 @@ using TradingBL = FT.TradingBL;
                         {
                             str = str.Replace("AMP;", "&");
                         }
-                        lblDescriptionTB.Text = str;
+                        lblDescriptionTB.Text = HttpUtility.HtmlEncode(str);
                     }
                     else
                     {

@@ -324,6 +324,11 @@ public partial class NetNetTab : FT.BasePage
             if (Request.QueryString.Count > 0)
             {
                 GetFundsViewParameters();
+                if (!IsTabletRequest && FT.TradingBL.CommonMethods.GetSessionId(strUserId, strGroupId, 0) != strKey)
+                {
+                    lblMessage.Text = "Key passed is incorrect or blank";
+                    return dtFundsView;
+                }
                 if (objUser == null)
                 {
                     objUser = FT.SessionManager.GetLoggedinUser;
@@ -436,9 +441,9 @@ public partial class NetNetTab : FT.BasePage
             divOrderBook1.Visible = true;
             divCancel.Visible = false;
             objUser = FT.SessionManager.GetLoggedinUser;
-            strLoginAllowedArr = CommonMethods.ReturnLoginAllowedArray(objUser.LoginAllowed);
             if (objUser != null)
             {
+                strLoginAllowedArr = CommonMethods.ReturnLoginAllowedArray(objUser.LoginAllowed);
                 strUserCode = objUser.UserCode;
                 strUserId = objUser.UserId;
                 strOCToken = objUser.OCToken;
@@ -558,7 +563,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         strScripDesc = strScripDesc.Replace("AMP;", "&");
                     }
-                    lblDescription.Text = strScripDesc;
+                    lblDescription.Text = HttpUtility.HtmlEncode(strScripDesc);
                 }
                 else
                 {

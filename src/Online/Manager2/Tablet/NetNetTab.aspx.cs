@@ -522,7 +522,7 @@
 
                             HyperLink lnk = new HyperLink();
                             lnk.Text = scripText;
-                            lnk.NavigateUrl = "~/LBS/StockViewDetailsM.aspx?Exch=" + ExchangeCode + "&Sym=" + symbol + "&ISIN=" + ISINCode + "&Sel=" + cmbSellStock.Value;
+                            lnk.NavigateUrl = "~/LBS/StockViewDetailsM.aspx?Exch=" + ExchangeCode + "&Sym=" + System.Web.HttpUtility.UrlEncode(System.Web.HttpUtility.HtmlDecode(symbol)) + "&ISIN=" + ISINCode + "&Sel=" + System.Web.HttpUtility.UrlEncode(cmbSellStock.Value);
 
                             if (grdRow.Cells[i].ID == "5001")
                             {
