@@ -251,7 +251,7 @@ public partial class NetNetTab : FT.BasePage
                     }
                     if (grdRow.Cells[i].ID == "5083")
                     {
-                        colDPPLEDGEDQTY = i;
+                        colDDPPLEDGEDCOLLATERAL = i;
                     }
                     if (grdRow.Cells[i].ID == "5084")
                     {
@@ -1649,6 +1649,7 @@ public partial class NetNetTab : FT.BasePage
                           || grdRow.Cells[i].Text == strHidCFSHairCutPerc
                           || grdRow.Cells[i].Text == strHidShortSellQty
                           || grdRow.Cells[i].Text == strHidPoolSARHolding
+                          || grdRow.Cells[i].Text == strHidTotalCollateralQty
                           || grdRow.Cells[i].Text == strHidBuyAvgPrice
                           || grdRow.Cells[i].Text == strHidIndicator
                           || grdRow.Cells[i].Text == strHidCurrentValue

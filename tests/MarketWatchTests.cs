@@ -100,7 +100,7 @@ namespace Tests
         {
             string page;
             Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE + "?Type=ADD&tkn=11536&sId=1", out page);
-            Assert.Contains("alert('PR1')", page);
+            Assert.Contains("alert('Profile updated successfully.')", page);
             Assert.Contains("<td>TCS</td>", MarketWatch(browser.Get(PAGE)));
             Assert.Contains("1:22,1:2885,1:1594,1:11536", site.DataFile("Profiles"));
 
@@ -118,7 +118,7 @@ namespace Tests
         {
             string page;
             Browser browser = Browser.SignedIn(site, "DEMO1", "demo@123", PAGE + "?Type=Delete&tkn=1333&sId=1&PId=2&PName=Banks", out page);
-            Assert.Contains("alert('PR1')", page);
+            Assert.Contains("alert('Profile updated successfully.')", page);
             Assert.Contains("Banks\tT2\t3:500180", site.DataFile("Profiles"));
 
             page = browser.Get(PAGE + "?Type=Delete&tkn=500180&sId=3&PId=2&PName=Banks");

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Net;
 using Xunit;
 
@@ -41,6 +42,24 @@ namespace Tests
             Assert.Matches("var strBOEHDetails = 'UserId=DEMO1&GroupID=HO&Product=NetNet&SessionID=[0-9A-F]{16}';", page);
             Assert.Contains("var iMarketwatchTimerInterval = '5000';", page);
             Assert.Contains("C_S_MARGIN_TXT = \"MARGIN\";", page);
+        }
+
+        [Fact]
+        public void UserWithoutALastLoginSignsIn()
+        {
+            string users = Path.Combine(site.WebRoot, "App_Data", "OdinManager", "Users.tsv");
+            File.WriteAllText(users, File.ReadAllText(users).Replace("2026-12-09 18:30:05", ""));
+            try
+            {
+                Browser browser = new Browser(site);
+                browser.SignIn("DEMO1", "demo@123");
+                Assert.Equal(HttpStatusCode.Redirect, browser.Last.StatusCode);
+                Assert.Contains("var strUserId = \"DEMO1\";", browser.Get(PAGE));
+            }
+            finally
+            {
+                site.ResetData();
+            }
         }
 
         [Fact]

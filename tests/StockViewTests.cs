@@ -45,7 +45,8 @@ namespace Tests
             Assert.Contains("NSE ACC EQ|INE012A01025|2,030.00|2045.50|10|0|10|20,455.00|NA", exchangeWise);
             Assert.Contains("BSE ACC A|INE012A01025|2,030.00|2045.50|5|0|5|10,227.50|NA", exchangeWise);
             Assert.Equal(15, exchangeWise.Count(r => r.Contains("|INE")));
-            Assert.Contains("(ALL)|(ALL)|&nbsp;|&nbsp;|110|0|110|176,540.65|NA|110", exchangeWise);
+            // the footer shows the columns the header shows, no more
+            Assert.Contains("(ALL)|(ALL)|&nbsp;|&nbsp;|110|0|110|176,540.65|NA", exchangeWise);
             Assert.Contains(">2</a>", Browser.Grid(page, "FTReportGridUC2_gvReport"));
 
             string second = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "__EVENTTARGET", "FTReportGridUC2$gvReport" }, { "__EVENTARGUMENT", "Page$2" } });

@@ -68,6 +68,10 @@ namespace Tests
             string postBack = browser.PostBack(PAGE, page, new Dictionary<string, string> { { "hidSymbol", "NIFTY" } });
             Assert.Equal(";;;;;", Hidden(postBack, "hidIndSymbol1"));
             Assert.Equal(";;;;;", Hidden(postBack, "hidIndSymbol20"));
+            // the menu, index and market watch controls are loaded again on a postback
+            Assert.Contains("<a href=\"#divFV\">Funds View</a>", postBack);
+            Assert.Contains("NIFTY BANK 47,200.80", postBack);
+            Assert.Contains("class=\"mwTablet\"", postBack);
         }
 
         [Fact]

@@ -108,7 +108,9 @@ public partial class NetNetTab : PageBase
             }
             hidOCXFlag.Value = UtilityFunctions.GetSettings("TABLET_ALLOWED");
 
-
+            MenuUC1 = (usercontrols_menuuc_ascx)LoadControl("../UserControls/MenuUC.ascx");
+            ((usercontrols_menuuc_ascx)MenuUC1).HighlightedTab = 0;
+            MenuPH.Controls.Add(MenuUC1);
 
             if (!IsPostBack)
             {
@@ -121,10 +123,6 @@ public partial class NetNetTab : PageBase
                     Response.Redirect("../tablet/Login.aspx", false);
                     return;
                 }
-
-                MenuUC1 = (usercontrols_menuuc_ascx)LoadControl("../UserControls/MenuUC.ascx");
-                ((usercontrols_menuuc_ascx)MenuUC1).HighlightedTab = 0;
-                MenuPH.Controls.Add(MenuUC1);
 
 
                 ODATE.Value = DateTime.Now.ToString("dd-MM-yy");
@@ -432,6 +430,14 @@ public partial class NetNetTab : PageBase
             }
             else
             {
+                if (objLoginToken.LoginID != null)
+                {
+                    LoadControls();
+                    if (Label3.Visible == false && chkREmain.Enabled == false)
+                    {
+                        NetNetTOTIndex();
+                    }
+                }
                 int maxSubLogic = Convert.ToInt32(hidMaxScrips.Value);
                 if (hidSymbol.Value != null && hidSymbol.Value != "")
                 {

@@ -111,7 +111,9 @@ namespace FT.TradingBL
                 objUser.ManagerVersion = dr["ManagerVersion"].ToString();
                 objUser.AMOLicenseAllowedForUser = dr["AMOLicense"].ToString();
                 objUser.AuthMsg = dr["AuthMsg"].ToString();
-                objUser.DateLastLogin = DateTime.ParseExact(dr["LastLoginTime"].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                DateTime dtLastLogin;
+                DateTime.TryParseExact(dr["LastLoginTime"].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dtLastLogin);
+                objUser.DateLastLogin = dtLastLogin;
                 objUser.LastLoginIPAddr = dr["LastLoginIP"].ToString();
                 objUser.LastLoginMACAddr = dr["LastLoginMAC"].ToString();
                 objUser.UserReportProduct = dr["UserReportProduct"].ToString();

@@ -326,6 +326,7 @@ public partial class NetNetTab : FT.BasePage
         }
         catch (Exception ex)
         {
+            FT.GenericBL.ErrorLog.WriteLog("MarketWatch.aspx", "LoadProfileTemplate", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
             return null;
         }
     }
@@ -398,7 +399,7 @@ public partial class NetNetTab : FT.BasePage
                     objProfileHnd.ScripList = scrpList;
                     if (objProfileHnd.Save(localObjUser.UserInfo.OCProfileDBConString) == 1)
                     {
-                        Page.ClientScript.RegisterStartupScript(GetType(), "Add Scrip", "<script>alert('PR1')</script>"); //Scrip added to profile successfully
+                        Page.ClientScript.RegisterStartupScript(GetType(), "Add Scrip", "<script>alert('" + MsgManager.GetMsgCodeValue("PR1") + "')</script>"); //Scrip added to profile successfully
                     }
                 }
             }
@@ -448,7 +449,7 @@ public partial class NetNetTab : FT.BasePage
                 objProfileHnd.ScripList = scrpList;
                 if (objProfileHnd.Save(localObjUser.UserInfo.OCProfileDBConString) == 1)
                 {
-                    Page.ClientScript.RegisterStartupScript(GetType(), "Remove Scrip", "<script>alert('PR1')</script>"); //Profile updated message
+                    Page.ClientScript.RegisterStartupScript(GetType(), "Remove Scrip", "<script>alert('" + MsgManager.GetMsgCodeValue("PR1") + "')</script>"); //Profile updated message
                 }
             }
         }
