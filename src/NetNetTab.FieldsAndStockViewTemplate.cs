@@ -148,9 +148,9 @@ public partial class NetNetTab : FT.BasePage
     private int colCurrentValue = -1;
     private int colMTMValue = -1;
     private int colDPPLEDGEDQTY = -1;
-    private int colDDPPLEDGEDCOLLATERAL = -1;
+    private int colDPPLEDGEDCOLLATERAL = -1;
     private int colPOOLPLEDGEDQTY = -1;
-    private int colOOLPLEDGEDCOLLATERAL = -1;
+    private int colPOOLPLEDGEDCOLLATERAL = -1;
     private string strAssignedCol = string.Empty;
     private string strAssignedColName = string.Empty;
 
@@ -168,7 +168,7 @@ public partial class NetNetTab : FT.BasePage
         string tempDefaultcol = "";
         if (IsMobileRequest)
         {
-            tempDefault = Convert.ToString("5001|76");
+            tempDefault = "5001|76";
             tempDefaultcol = "ScripName|ClosePrice";
             arrTemplateCols = tempDefault.Split("|".ToCharArray());
         }

@@ -69,7 +69,6 @@ public partial class NetNetTab : FT.BasePage
                 }
                 if (!Page.IsPostBack)
                 {
-                    User localUser = FT.SessionManager.GetLoggedinUser;
                     if (luser == null)
                     {
                         luser = FT.SessionManager.GetLoggedinUser;
@@ -97,7 +96,6 @@ public partial class NetNetTab : FT.BasePage
                      _strBOFlag = FT.GenericBL.ConfigManager.BACKOFFICE_VIEW_STATUS.ToString().Trim();
                      _strBOEHDetails = "UserId=" + loggedInUser.UserId + "&GroupID=" + loggedInUser.GroupId + "&Product=NetNet&SessionID=" + CommonMethods.GetSessionId(loggedInUser.UserId, loggedInUser.GroupId, 0);
                     strAuthMsg = loggedInUser.AuthMsg;
-                    DateTime DateLastlogin=loggedInUser.DateLastLogin;
                     strLastLoginTime = loggedInUser.DateLastLogin.ToString("MMM dd yyyy hh:mm:ss tt"); 
 
                     if (loggedInUser.LastLoginIPAddr != null)
@@ -473,7 +471,6 @@ public partial class NetNetTab : FT.BasePage
 	protected bool   IsTabletRequest = false;
     protected bool IsMobileRequest = false;
 	private User objUser;
-    private UserInfo userinfo;
     private GridViewRow grdRow;
     private int intExchange;
     protected int intHeight = 0;
@@ -510,7 +507,6 @@ public partial class NetNetTab : FT.BasePage
     private double dbShortSellQty;
     private double dbPoolSARHolding; 
     private double dbTotalCollateralQty; 
-    private double dbBuyAveragePrice;
     private double dbCurrentValue;
     private double dbMTMValue;
     private double dbTodayFree2; 

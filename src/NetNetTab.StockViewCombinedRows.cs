@@ -5,6 +5,7 @@
     using FT;
     using FT.GenericBL;
     using FT.TradingBL;
+    using FT.Constants;
     using System.Data.SqlTypes;
     using System.Data.SqlClient;
     public partial class NetNetTab : BasePage, System.Web.SessionState.IRequiresSessionState
@@ -27,7 +28,7 @@
                     AssignColumnNames(1);
                     for (i = 0; i < grdRow.Cells.Count; i++)
                     {
-                        if (grdRow.Cells[i].ID == "1")
+                        if (grdRow.Cells[i].ID == GridColumns.Mkt_Seg_Name.ToString())
                         {
                             colMktSegIdx = i;
                         }
@@ -38,13 +39,13 @@
                             grdRow.Cells[i].HorizontalAlign = HorizontalAlign.Left;
                         }
 
-                        if (grdRow.Cells[i].ID == "31")
+                        if (grdRow.Cells[i].ID == GridColumns.Symbol.ToString())
                         {
                             colSymbolIdx = i;
                             grdRow.Cells[i].HorizontalAlign = HorizontalAlign.Left;
                         }
 
-                        if (grdRow.Cells[i].ID == "76")
+                        if (grdRow.Cells[i].ID == GridColumns.ClsPr.ToString())
                         {
                             colClosePrIdx = i;
                             grdRow.Cells[i].HorizontalAlign = HorizontalAlign.Right;
@@ -150,11 +151,11 @@
                         {
                             colTotalSecurityCollateralIdx = i;
                         }
-                        if (grdRow.Cells[i].ID == "7")
+                        if (grdRow.Cells[i].ID == GridColumns.Stockview_Token.ToString())
                         {
                             colTokenIdx = i;
                         }
-                        if (grdRow.Cells[i].ID == "32")
+                        if (grdRow.Cells[i].ID == GridColumns.StockView_Series.ToString())
                         {
                             colSeriesIdx = i;
                         }
@@ -540,7 +541,7 @@
 
                         try
                         {
-                            if (grdRow.Cells[i].ID == "76")
+                            if (grdRow.Cells[i].ID == GridColumns.ClsPr.ToString())
                             {
                                 rowCurrent.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                                 grdRow.Cells[i].Style.Add("text-align", "right");
@@ -550,7 +551,7 @@
                         { }
                         try
                         {
-                            if (grdRow.Cells[i].ID == "8")
+                            if (grdRow.Cells[i].ID == ((int)StockViewColId.LTP_i32).ToString())
                             {
                                 rowCurrent.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                                 e.Row.Cells[i].Style.Add("text-align", "right");

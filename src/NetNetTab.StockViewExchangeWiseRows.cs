@@ -251,7 +251,7 @@ public partial class NetNetTab : FT.BasePage
                     }
                     if (grdRow.Cells[i].ID == "5083")
                     {
-                        colDDPPLEDGEDCOLLATERAL = i;
+                        colDPPLEDGEDCOLLATERAL = i;
                     }
                     if (grdRow.Cells[i].ID == "5084")
                     {
@@ -259,7 +259,7 @@ public partial class NetNetTab : FT.BasePage
                     }
                     if (grdRow.Cells[i].ID == "5085")
                     {
-                        colOOLPLEDGEDCOLLATERAL = i;
+                        colPOOLPLEDGEDCOLLATERAL = i;
                     }
                     if (!IsMobileRequest)
                     {
@@ -426,7 +426,6 @@ public partial class NetNetTab : FT.BasePage
             }
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
-                GridViewRow localRow = (GridViewRow)e.Row;
                 for (int i = 0; i < grdRow.Cells.Count; i++)
                 {
                     #region Web
@@ -563,7 +562,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == GridColumns.ClsPr.ToString())
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                         }
                     }
@@ -583,7 +582,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -602,7 +601,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5004")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -622,7 +621,7 @@ public partial class NetNetTab : FT.BasePage
                             {
                                 if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                                 {
-                                    localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                    e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                                 }
                                 e.Row.Cells[i].Style.Add("text-align", "right");
                                 if (isCombined)
@@ -643,7 +642,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -663,7 +662,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5007")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -681,7 +680,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5008")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -699,7 +698,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5009")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -718,7 +717,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5010")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -738,7 +737,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5011")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -756,7 +755,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5012")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -774,7 +773,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5013")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -792,7 +791,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5014")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -811,7 +810,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5015")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -829,7 +828,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5016")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -847,7 +846,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5017")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -865,7 +864,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5018")
                         {
-                            localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                            e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
                             {
@@ -886,7 +885,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -907,7 +906,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                         }
@@ -919,7 +918,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                         }
@@ -931,7 +930,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -952,7 +951,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -974,7 +973,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -996,7 +995,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -1018,7 +1017,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1041,7 +1040,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
 
 
@@ -1066,7 +1065,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
 
 
@@ -1091,7 +1090,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1115,7 +1114,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1140,7 +1139,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1165,7 +1164,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1194,7 +1193,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1208,7 +1207,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                             }
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
@@ -1223,7 +1222,7 @@ public partial class NetNetTab : FT.BasePage
                             {
                                 if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                                 {
-                                    localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
+                                    e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 2);
                                 }
                                 e.Row.Cells[i].Style.Add("text-align", "right");
                             }
@@ -1238,7 +1237,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -1248,7 +1247,7 @@ public partial class NetNetTab : FT.BasePage
                             }
                             else
                             {
-                                dbShortSellQty2 = dbShortSellQty2 + Convert.ToDouble(e.Row.Cells[i].Text); ;
+                                dbShortSellQty2 = dbShortSellQty2 + Convert.ToDouble(e.Row.Cells[i].Text);
                             }
                         }
                     }
@@ -1261,7 +1260,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -1283,7 +1282,7 @@ public partial class NetNetTab : FT.BasePage
                         {
                             if (e.Row.Cells[i].Text != "-NA-" && e.Row.Cells[i].Text != "NA")
                             {
-                                localRow.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
+                                e.Row.Cells[i].Text = CommonMethods.FormatNumber(Convert.ToDouble(e.Row.Cells[i].Text), 0);
                             }
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             if (isCombined)
@@ -1304,7 +1303,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5043")
                         {
-                            localRow.Cells[i].Text = "NA";
+                            e.Row.Cells[i].Text = "NA";
                             e.Row.Cells[i].Style.Add("text-align", "right");
                             
                         }
@@ -1315,7 +1314,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5044")
                         {
-                            localRow.Cells[i].Text = "NA";
+                            e.Row.Cells[i].Text = "NA";
                         }
                     }
                     catch { }
@@ -1324,7 +1323,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5045")
                         {
-                            localRow.Cells[i].Text = "NA";
+                            e.Row.Cells[i].Text = "NA";
                             
                             e.Row.Cells[i].Style.Add("text-align", "right");
                         }
@@ -1335,7 +1334,7 @@ public partial class NetNetTab : FT.BasePage
                     {
                         if (grdRow.Cells[i].ID == "5046")
                         {
-                            localRow.Cells[i].Text = "NA";
+                            e.Row.Cells[i].Text = "NA";
 
                             e.Row.Cells[i].Style.Add("text-align", "right");
                         }
@@ -1506,91 +1505,90 @@ public partial class NetNetTab : FT.BasePage
                 }
                 if (!IsMobileRequest)
                 {
-                    if (localRow.Cells[colMktSegIdx].Text.ToString().Trim() == "NSE")
+                    if (e.Row.Cells[colMktSegIdx].Text.ToString().Trim() == "NSE")
                     {
                         MktSegment = ((int)SegmentORExchangeType.NSE).ToString();
                     }
-                    if (localRow.Cells[colMktSegIdx].Text.ToString().Trim() == "BSE")
+                    if (e.Row.Cells[colMktSegIdx].Text.ToString().Trim() == "BSE")
                     {
                         MktSegment = ((int)SegmentORExchangeType.BSE).ToString();
                     }
-                    if (localRow.Cells[colMktSegIdx].Text.ToString().Trim() == "MSE")
+                    if (e.Row.Cells[colMktSegIdx].Text.ToString().Trim() == "MSE")
                     {
                         MktSegment = ((int)SegmentORExchangeType.MSE).ToString();
                     }
-                    if (localRow.Cells[colMktSegIdx].Text.ToString().Trim() == "DSE")
+                    if (e.Row.Cells[colMktSegIdx].Text.ToString().Trim() == "DSE")
                     {
                         MktSegment = ((int)SegmentORExchangeType.DSE).ToString();
                     }
-                    if (localRow.Cells[colMktSegIdx].Text.ToString().Trim() == "NSEL")
+                    if (e.Row.Cells[colMktSegIdx].Text.ToString().Trim() == "NSEL")
                     {
                         MktSegment = ((int)SegmentORExchangeType.NSEL).ToString();
                     }
-                    if (localRow.Cells[colTokenIdx].Text.ToString().Trim() == null || localRow.Cells[colTokenIdx].Text.ToString().Trim() == "&nbsp;")
+                    if (e.Row.Cells[colTokenIdx].Text.ToString().Trim() == null || e.Row.Cells[colTokenIdx].Text.ToString().Trim() == "&nbsp;")
                     {
-                        localRow.Cells[colTokenIdx].Text = string.Empty;
+                        e.Row.Cells[colTokenIdx].Text = string.Empty;
                     }
-                    localRow.ID = "|" + localRow.Cells[colTokenIdx].Text.ToString().Trim() + "|" + MktSegment;
+                    e.Row.ID = "|" + e.Row.Cells[colTokenIdx].Text.ToString().Trim() + "|" + MktSegment;
                 }
             }
             if (e.Row.RowType == DataControlRowType.Footer)
             {
-                GridViewRow localRow = (GridViewRow)e.Row;
-                localRow.Cells[colTodayFreeIdx].Text = CommonMethods.FormatNumber(dbTodayFree2, 0);
-                localRow.Cells[colRecvFreeIdx].Text = CommonMethods.FormatNumber(dbRecvFree2, 0);
-                localRow.Cells[colFreePool].Text = CommonMethods.FormatNumber(dbFreeWithPOOL2, 0);
+                e.Row.Cells[colTodayFreeIdx].Text = CommonMethods.FormatNumber(dbTodayFree2, 0);
+                e.Row.Cells[colRecvFreeIdx].Text = CommonMethods.FormatNumber(dbRecvFree2, 0);
+                e.Row.Cells[colFreePool].Text = CommonMethods.FormatNumber(dbFreeWithPOOL2, 0);
                
-                localRow.Cells[colDPFreeIdx].Text = CommonMethods.FormatNumber(dbDPFree2, 0);
-                localRow.Cells[colScripNameIdx].Text = "(ALL)";
-                localRow.Cells[colISINIdx].Text = "(ALL)";
+                e.Row.Cells[colDPFreeIdx].Text = CommonMethods.FormatNumber(dbDPFree2, 0);
+                e.Row.Cells[colScripNameIdx].Text = "(ALL)";
+                e.Row.Cells[colISINIdx].Text = "(ALL)";
                 //DP holding details aggregate
-                localRow.Cells[colDPAvailIdx].Text = CommonMethods.FormatNumber(dbDPAvail2, 0);
-                localRow.Cells[colDPBlockIdx].Text = CommonMethods.FormatNumber(dbDPBlock2, 0);
-                localRow.Cells[colDPValueIdx].Text = CommonMethods.FormatNumber(dbDPValue2, 2);
+                e.Row.Cells[colDPAvailIdx].Text = CommonMethods.FormatNumber(dbDPAvail2, 0);
+                e.Row.Cells[colDPBlockIdx].Text = CommonMethods.FormatNumber(dbDPBlock2, 0);
+                e.Row.Cells[colDPValueIdx].Text = CommonMethods.FormatNumber(dbDPValue2, 2);
                 //Receivables holding details aggregate
-                localRow.Cells[colRecvAvailIdx].Text = CommonMethods.FormatNumber(dbRecvAvail2, 0);
-                localRow.Cells[colRecvBlockIdx].Text = CommonMethods.FormatNumber(dbRecvBlock2, 0);
-                localRow.Cells[colRecvValueIdx].Text = CommonMethods.FormatNumber(dbRecvValue2, 2);
+                e.Row.Cells[colRecvAvailIdx].Text = CommonMethods.FormatNumber(dbRecvAvail2, 0);
+                e.Row.Cells[colRecvBlockIdx].Text = CommonMethods.FormatNumber(dbRecvBlock2, 0);
+                e.Row.Cells[colRecvValueIdx].Text = CommonMethods.FormatNumber(dbRecvValue2, 2);
                 //Today holding details aggregate
-                localRow.Cells[colTodayAvailIdx].Text = CommonMethods.FormatNumber(dbTodayAvail2, 0);
-                localRow.Cells[colTodayBlockIdx].Text = CommonMethods.FormatNumber(dbTodayBlock2, 0);
-                localRow.Cells[colTodayValueIdx].Text = CommonMethods.FormatNumber(dbTodayValue2, 2);
+                e.Row.Cells[colTodayAvailIdx].Text = CommonMethods.FormatNumber(dbTodayAvail2, 0);
+                e.Row.Cells[colTodayBlockIdx].Text = CommonMethods.FormatNumber(dbTodayBlock2, 0);
+                e.Row.Cells[colTodayValueIdx].Text = CommonMethods.FormatNumber(dbTodayValue2, 2);
                 //Total holding details aggregate
-                localRow.Cells[colCFSHairCutPerc].Text = "(ALL)";
-                localRow.Cells[colTotalAvailIdx].Text = CommonMethods.FormatNumber(dbTotalAvail2, 0);
-                localRow.Cells[colTotalBlockIdx].Text = CommonMethods.FormatNumber(dbTotalBlock2, 0);
-                localRow.Cells[colTotalFreeIdx].Text = CommonMethods.FormatNumber(dbTotalFree2, 0);
-                localRow.Cells[colTotalValueIdx].Text = CommonMethods.FormatNumber(dbTotalValue2, 2);
+                e.Row.Cells[colCFSHairCutPerc].Text = "(ALL)";
+                e.Row.Cells[colTotalAvailIdx].Text = CommonMethods.FormatNumber(dbTotalAvail2, 0);
+                e.Row.Cells[colTotalBlockIdx].Text = CommonMethods.FormatNumber(dbTotalBlock2, 0);
+                e.Row.Cells[colTotalFreeIdx].Text = CommonMethods.FormatNumber(dbTotalFree2, 0);
+                e.Row.Cells[colTotalValueIdx].Text = CommonMethods.FormatNumber(dbTotalValue2, 2);
                 //DP Collateral Details aggregate
-                localRow.Cells[colDPCollateralQtyIdx].Text = CommonMethods.FormatNumber(dbDPCollateralQty2, 0);
-                localRow.Cells[colCollateralPriceIdx].Text = "(ALL)";
-                localRow.Cells[colDPCollteralHairCutPercIdx].Text = "(ALL)";
-                localRow.Cells[colSecurityCollteralIdx].Text = CommonMethods.FormatNumber(dbDPSecurityCollateral2, 2);
-                localRow.Cells[colCrediForSaleidx].Text = CommonMethods.FormatNumber(dbCreditForSale2, 2);
+                e.Row.Cells[colDPCollateralQtyIdx].Text = CommonMethods.FormatNumber(dbDPCollateralQty2, 0);
+                e.Row.Cells[colCollateralPriceIdx].Text = "(ALL)";
+                e.Row.Cells[colDPCollteralHairCutPercIdx].Text = "(ALL)";
+                e.Row.Cells[colSecurityCollteralIdx].Text = CommonMethods.FormatNumber(dbDPSecurityCollateral2, 2);
+                e.Row.Cells[colCrediForSaleidx].Text = CommonMethods.FormatNumber(dbCreditForSale2, 2);
                 //SAR Collateral Details
-                localRow.Cells[colSARCollateralQty].Text = CommonMethods.FormatNumber(dbSARCollateralQty2, 0);
-                localRow.Cells[colSARSecurityCollateralIdx].Text = CommonMethods.FormatNumber(dbSARSecurityCollateral2, 2);
+                e.Row.Cells[colSARCollateralQty].Text = CommonMethods.FormatNumber(dbSARCollateralQty2, 0);
+                e.Row.Cells[colSARSecurityCollateralIdx].Text = CommonMethods.FormatNumber(dbSARSecurityCollateral2, 2);
                 //DP Total Holding And Collateral
-                localRow.Cells[colTotalSecurityCollateralIdx].Text = CommonMethods.FormatNumber(dbTotalSecurityCollateral2, 2);
+                e.Row.Cells[colTotalSecurityCollateralIdx].Text = CommonMethods.FormatNumber(dbTotalSecurityCollateral2, 2);
 
-                localRow.Cells[colAvPool].Text = CommonMethods.FormatNumber(dbAvailableWithPool2, 0);
-                localRow.Cells[colBlPool].Text = CommonMethods.FormatNumber(dbBlockedWithPool2, 0);
-                localRow.Cells[colValuePool].Text = CommonMethods.FormatNumber(dbValueWithPool2, 2);
+                e.Row.Cells[colAvPool].Text = CommonMethods.FormatNumber(dbAvailableWithPool2, 0);
+                e.Row.Cells[colBlPool].Text = CommonMethods.FormatNumber(dbBlockedWithPool2, 0);
+                e.Row.Cells[colValuePool].Text = CommonMethods.FormatNumber(dbValueWithPool2, 2);
 
 
-                localRow.Cells[colPoolCollateralQty].Text = CommonMethods.FormatNumber(dbPoolCollateralQty2, 0);
-                localRow.Cells[colPoolSecurityCollateral].Text = CommonMethods.FormatNumber(dbPoolSecurityCollateral2, 2);
+                e.Row.Cells[colPoolCollateralQty].Text = CommonMethods.FormatNumber(dbPoolCollateralQty2, 0);
+                e.Row.Cells[colPoolSecurityCollateral].Text = CommonMethods.FormatNumber(dbPoolSecurityCollateral2, 2);
                 
-                localRow.Cells[colPoolCollHairCutPerc].Text = "(ALL)";
-                localRow.Cells[colSARCollHairCutPerc].Text = "(ALL)";
+                e.Row.Cells[colPoolCollHairCutPerc].Text = "(ALL)";
+                e.Row.Cells[colSARCollHairCutPerc].Text = "(ALL)";
                 
 
-                localRow.Cells[colShortSellQty].Text = CommonMethods.FormatNumber(dbShortSellQty2, 0);
-                localRow.Cells[colPoolSARHolding].Text = CommonMethods.FormatNumber(dbPoolSARHolding2, 0);
-                localRow.Cells[colTotalCollateralQty].Text = CommonMethods.FormatNumber(dbTotalCollateralQty2, 0);
+                e.Row.Cells[colShortSellQty].Text = CommonMethods.FormatNumber(dbShortSellQty2, 0);
+                e.Row.Cells[colPoolSARHolding].Text = CommonMethods.FormatNumber(dbPoolSARHolding2, 0);
+                e.Row.Cells[colTotalCollateralQty].Text = CommonMethods.FormatNumber(dbTotalCollateralQty2, 0);
                 
-                localRow.Cells[colCurrentValue].Text = "NA";
-                localRow.Cells[colMTMValue].Text = "NA";
+                e.Row.Cells[colCurrentValue].Text = "NA";
+                e.Row.Cells[colMTMValue].Text = "NA";
                 for (int i = 0; i < grdRow.Cells.Count; i++)
                 {
                     if (i != colScripNameIdx && i != colISINIdx)

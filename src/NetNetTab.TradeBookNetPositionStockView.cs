@@ -406,7 +406,7 @@ using TradingBL = FT.TradingBL;
                     dtColMap = GetTemplateTable(objTemplate);
                     if (iValue == 1)
                     {
-                        dt = Reports.GetStockView(objUser.UserInfo.OMConString, objUser.UserId, objUser.GroupId, intExchange, txtSymbolSV.Value.Trim().ToUpper(), txtISINCode.Value.Trim().ToUpper(), dtColMap, objUser.ManagerVersion, objUser.UserInfo.OFConString, iValue, "", ""); ;
+                        dt = Reports.GetStockView(objUser.UserInfo.OMConString, objUser.UserId, objUser.GroupId, intExchange, txtSymbolSV.Value.Trim().ToUpper(), txtISINCode.Value.Trim().ToUpper(), dtColMap, objUser.ManagerVersion, objUser.UserInfo.OFConString, iValue, "", "");
 
                         foreach (DataRow dr in dt.Rows)
                         {
@@ -419,7 +419,7 @@ using TradingBL = FT.TradingBL;
                     }
                     else
                     {
-                        dt = Reports.GetStockView(objUser.UserInfo.OMConString, objUser.UserId, objUser.GroupId, intExchange, txtSymbolSV.Value.Trim().ToUpper(), (hidISIN.Value).ToString().ToUpper(), dtColMap, objUser.ManagerVersion, objUser.UserInfo.OFConString, iValue, "", ""); ;
+                        dt = Reports.GetStockView(objUser.UserInfo.OMConString, objUser.UserId, objUser.GroupId, intExchange, txtSymbolSV.Value.Trim().ToUpper(), hidISIN.Value.ToUpper(), dtColMap, objUser.ManagerVersion, objUser.UserInfo.OFConString, iValue, "", "");
                     }
                 }
 
@@ -429,7 +429,7 @@ using TradingBL = FT.TradingBL;
                 {
                     if (iValue == 1)
                     {
-                        strFilter = "[1] in ('COMBINED')";
+                        strFilter = PREFIX_COMBINED_GRID;
                     }
                     else
                     {

@@ -13,19 +13,8 @@ namespace ASP
     using global::System.Web.Security;
     using global::System.Web.UI.HtmlControls;
     using global::System.Xml.Linq;
-
-    using System;
-    using System.Web;
-    using System.Web.Security;
-    using System.Web.UI;
-    using System.Web.UI.HtmlControls;
-    using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.SessionState;
-    using System.Configuration;
     using FTWebControl;
-    
-
     
     public partial class tablet_netnettablet_aspx : global::NetNetTab, global::System.Web.IHttpHandler {
         

@@ -109,7 +109,7 @@ public partial class NetNetTab : PageBase
             hidOCXFlag.Value = UtilityFunctions.GetSettings("TABLET_ALLOWED");
 
             MenuUC1 = (usercontrols_menuuc_ascx)LoadControl("../UserControls/MenuUC.ascx");
-            ((usercontrols_menuuc_ascx)MenuUC1).HighlightedTab = 0;
+            MenuUC1.HighlightedTab = 0;
             MenuPH.Controls.Add(MenuUC1);
 
             if (!IsPostBack)
@@ -275,7 +275,7 @@ public partial class NetNetTab : PageBase
                         RF_QTY.Visible = false;
                     }
 
-                    // ther tabs
+                    // other tabs
                     litTabsNew.Text = litLeftBatch.Text = "<div><span><label>Market Watch</label></span></div><div id='IUC_tblahead'><span><label>Index</label></span></div>" +
                                                    "<div><span><label>Order Book</label></span></div><div><span><label>Trade Book</label></span></div>" +
                                                   "<div><span><label>Messages</label></span></div><div><span><label>Exchange Messages</label></span></div>" +
@@ -352,8 +352,8 @@ public partial class NetNetTab : PageBase
                         NetNetTOTIndex();
                     }
 
-                    int maxSubLogic = Convert.ToInt32(hidMaxScrips.Value);
-                    for (int i = 1; i <= maxSubLogic; i++)
+                    int maxScrips = Convert.ToInt32(hidMaxScrips.Value);
+                    for (int i = 1; i <= maxScrips; i++)
                     {
                         switch (i)
                         {
@@ -438,10 +438,10 @@ public partial class NetNetTab : PageBase
                         NetNetTOTIndex();
                     }
                 }
-                int maxSubLogic = Convert.ToInt32(hidMaxScrips.Value);
+                int maxScrips = Convert.ToInt32(hidMaxScrips.Value);
                 if (hidSymbol.Value != null && hidSymbol.Value != "")
                 {
-                    for (int i = 1; i <= maxSubLogic; i++)
+                    for (int i = 1; i <= maxScrips; i++)
                     {
                         switch (i)
                         {
@@ -578,7 +578,7 @@ public partial class NetNetTab : PageBase
         }
         finally
         {
-            ((usercontrols_indextablet_ascx)IUC).PageBase = this;
+            IUC.PageBase = this;
         }
     }
 
@@ -605,8 +605,8 @@ public partial class NetNetTab : PageBase
         }
         finally
         {
-            ((usercontrols_marketwatchuctablet_ascx)MWUC).LoginToken = objLoginToken;
-            ((usercontrols_marketwatchuctablet_ascx)MWUC).PageBase = this;
+            MWUC.LoginToken = objLoginToken;
+            MWUC.PageBase = this;
         }
     }
 
@@ -667,16 +667,12 @@ public partial class NetNetTab : PageBase
     {
         get
         {
-
-            string finalString = "";
-
-            finalString = "<div><span><label> Market Watch</label></span></div><div id='IUC_tblahead'><span><label>Index</label></span></div>" +
+            return "<div><span><label> Market Watch</label></span></div><div id='IUC_tblahead'><span><label>Index</label></span></div>" +
                                                    "<div><span><label>Order Book</label></span></div><div><span><label>Trade Book</label></span></div>" +
                                                   "<div><span><label>Messages</label></span></div><div><span><label>Exchange Messages</label></span></div>" +
                                                   "<div><span><label>Net Positions</label></span></div><div><span><label>Reports</label></span></div>" +
                                                   "<div><span><label>Batch</label></span></div><div><span><label>Reports5</label></span></div>" +
                                                   "<div><span><label>Bracket</label></span></div>";
-            return finalString;
         }
     }
     #endregion ColumnPreferences
@@ -716,7 +712,7 @@ public partial class NetNetTab : PageBase
     {
         get
         {
-            return objLoginToken.TradingAccountId; ;
+            return objLoginToken.TradingAccountId;
 
         }
     }
