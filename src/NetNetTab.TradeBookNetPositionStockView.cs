@@ -70,7 +70,7 @@ using TradingBL = FT.TradingBL;
                 divOrderBook1.Visible = false;
                 TradingBL.User objUser;
                 objUser = SessionManager.GetLoggedinUser;
-                string strResult = Utility.ReGenerateCipherCode(objUser.UserId, objUser.GroupId, Convert.ToString(2));
+                string strResult = Utility.ReGenerateCipherCode(objUser.UserId, objUser.GroupId, "2");
                 string[] strArrResult = strResult.Split(Convert.ToChar("|"));
                 if (strArrResult[0] == "0" && strArrResult[1] != "" && strArrResult[2] != "")
                 {
@@ -487,7 +487,7 @@ using TradingBL = FT.TradingBL;
                 dt.Columns.Remove("7");
                 dt.Columns.Remove("5041");
                 dt.Columns.Remove("5042");
-                dt.Columns.Remove(Convert.ToString(76));
+                dt.Columns.Remove("76");
                 dt.Columns.Remove("5030");
                 dt.Columns.Remove("5031");
                 dt.Columns.Remove("5032");

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Job 5: the funds view, its periodicities, Excel export and e-mail, and the 711 switch.</summary>
+    /// <summary>The funds view, its periodicities, Excel export and e-mail, and the 711 switch.</summary>
     [Collection("Site")]
     public class FundsViewTests
     {

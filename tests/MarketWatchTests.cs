@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 2 to 4: the market watch, its profiles, adding and removing scrips.</summary>
+    /// <summary>The market watch, its profiles, adding and removing scrips.</summary>
     [Collection("Site")]
     public class MarketWatchTests
     {

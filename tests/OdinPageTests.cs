@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Job 1: signing in and opening the ODIN tablet page.</summary>
+    /// <summary>Signing in and opening the ODIN tablet page.</summary>
     [Collection("Site")]
     public class OdinPageTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 6 and 7: the order book, its filters, and cancelling behind the security pin.</summary>
+    /// <summary>The order book, its filters, and cancelling behind the security pin.</summary>
     [Collection("Site")]
     public class OrderBookTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Job 10: the stock view, combined and exchange-wise, paging, export and e-mail.</summary>
+    /// <summary>The stock view, combined and exchange-wise, paging, export and e-mail.</summary>
     [Collection("Site")]
     public class StockViewTests
     {

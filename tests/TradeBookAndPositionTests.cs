@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 8 and 9: the trade book and the net position with their filters.</summary>
+    /// <summary>The trade book and the net position with their filters.</summary>
     [Collection("Site")]
     public class TradeBookAndPositionTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 11 and 12: the ZalleVik tablet page, its sign-in rules, layout profiles and preferences.</summary>
+    /// <summary>The ZalleVik tablet page, its sign-in rules, layout profiles and preferences.</summary>
     [Collection("Site")]
     public class ZalleVikPageTests
     {
